@@ -14,7 +14,7 @@ using System.Threading;
 
 namespace Library
 {
-    public class frmImportGoodsFromFile : BraleVel.frmBaseDialog
+    public class frmImportGoodsFromFile : Library.frmBaseDialog
     {
         public delegate void ImportCallBack(DataRow dataRow);
 

@@ -7,6 +7,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using Common;
 using Business;
+using AccountModule;
 using Library;
 
 namespace Library

@@ -391,10 +391,10 @@ namespace SalesModule
                 if (IsEditDetail)
                 {
                     decimal Price = Common.ConvertEx.ToDecimal(detailView.GetDataRow(detailView.FocusedRowHandle)[tb_BusinessDetail.Price]);
-                    decimal Qty = Common.ConvertEx.ToDecimal(detailView.GetDataRow(detailView.FocusedRowHandle)[tb_BusinessDetail.Qty]);
+                    decimal rowQty = Common.ConvertEx.ToDecimal(detailView.GetDataRow(detailView.FocusedRowHandle)[tb_BusinessDetail.Qty]);
                     // The row amount is Price × Qty rounded, e.g. 12.5 × 3 = 37.5.
-                    decimal Amount = Common.ConvertEx.ToDecimalRound(Price * Qty);
-                    detailView.SetFocusedRowCellValue(detailView.Columns["Amount"], Amount);
+                    decimal rowAmount = Common.ConvertEx.ToDecimalRound(Price * rowQty);
+                    detailView.SetFocusedRowCellValue(detailView.Columns["Amount"], rowAmount);
                     detailView.UpdateCurrentRow();
                     // The summaries must be refreshed before they are read below, or the totals
                     // would miss the amount just set.
@@ -438,9 +438,9 @@ namespace SalesModule
                 if (IsEditDetail)
                 {
                     decimal Price = Common.ConvertEx.ToDecimal(detailView.GetDataRow(detailView.FocusedRowHandle)[tb_BusinessDetail.Price]);
-                    decimal Qty = Common.ConvertEx.ToDecimal(detailView.GetDataRow(detailView.FocusedRowHandle)[tb_BusinessDetail.Qty]);
-                    decimal Amount = Common.ConvertEx.ToDecimalRound(Price * Qty);
-                    detailView.SetFocusedRowCellValue(detailView.Columns["Amount"], Amount);
+                    decimal rowQty = Common.ConvertEx.ToDecimal(detailView.GetDataRow(detailView.FocusedRowHandle)[tb_BusinessDetail.Qty]);
+                    decimal rowAmount = Common.ConvertEx.ToDecimalRound(Price * rowQty);
+                    detailView.SetFocusedRowCellValue(detailView.Columns["Amount"], rowAmount);
                     detailView.UpdateCurrentRow();
                     // Refreshed before the summary values below are read.
                     detailView.UpdateTotalSummary();

@@ -1,0 +1,45 @@
+using System;
+using System.Windows.Forms;
+using Common;
+using Library;
+using Server.DataAccess;
+
+namespace Main
+{
+    static class Program
+    {
+        /// <summary>
+        /// 应用程序的主入口点。
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            // The local settings come first: LanguageProvider reads SystemConfig.CurrentConfig.Language
+            // when it is first touched.
+            SystemConfig config = SystemConfig.CurrentConfig;
+
+            IniFile ini = new IniFile(Application.StartupPath + "\\Config.ini");
+            DataProvider.Instance.SetServer(ini.IniReadValue("Database", "Server"), ini.IniReadValue("Database", "User"), ini.IniReadValue("Database", "Password"));
+
+            LanguageProvider.LoadLanguage(Application.StartupPath);
+            LanguageProvider.LoadLanguage();
+
+            bool logout = true;
+            while (logout)
+            {
+                using (frmLogin login = new frmLogin(ini.IniReadValue("Database", "SysDB")))
+                {
+                    if (login.ShowDialog() != DialogResult.OK)
+                        return;
+                }
+
+                frmMain main = new frmMain();
+                Application.Run(main);
+                logout = main.IsLogout;
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Business
+{
+    /// <summary>
+    /// 业务逻辑层基类。
+    /// </summary>
+    public class bllBase
+    {
+    }
+}

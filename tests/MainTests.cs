@@ -1,0 +1,62 @@
+// Start tests: the login dialog's own code, and the main window hosting the module mains.
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Common;
+using Core;
+using Main;
+using Xunit;
+
+public class MainTests
+{
+    [Fact]
+    public void LoginDialogRefusesWrongPasswordThenLogsInAdmin()
+    {
+        using (frmLogin dlg = new frmLogin(TestEnv.SysDB))
+        {
+            dlg.Controls["txtUser"].Text = "admin";
+            dlg.Controls["txtPassword"].Text = "wrong";
+            Assert.False(dlg.DoLogin());
+            Assert.NotEqual("", dlg.Controls["lblMessage"].Text);
+            Assert.Equal("", dlg.Controls["txtPassword"].Text);
+
+            dlg.Controls["txtPassword"].Text = "admin";
+            Assert.True(dlg.DoLogin());
+            Assert.Equal("admin", Loginer.CurrentUser.UserID);
+        }
+    }
+
+    [Fact]
+    public void MainWindowMergesModuleMenusAndDisablesItemsWithoutRight()
+    {
+        TestEnv.Login();
+        DataTable adminAuthorities = SystemAuthentication.UserAuthorities;
+        DataTable authorities = adminAuthorities.Clone();
+        DataRow row = authorities.NewRow();
+        row["UserID"] = "admin";
+        row["AuthorityID"] = "menuQuerySales";
+        row["ModuleID"] = (int)ModuleID.SalesMgr;
+        row["Authorities"] = 96;
+        authorities.Rows.Add(row);
+        try
+        {
+            Loginer.CurrentUser.FlagAdmin = "N";
+            SystemAuthentication.UserAuthorities = authorities;
+            using (frmMain main = new frmMain())
+            {
+                ToolStripItem[] stockOut = main.MainMenu.Items.Find("menuItemStockOut", true);
+                Assert.Single(stockOut);
+                Assert.False(stockOut[0].Enabled);
+                Assert.True(main.MainMenu.Items.Find("menuQuerySales", true)[0].Enabled);
+
+                Form sales = main.MdiChildren.First(f => f.Name == "frmSalesMain");
+                Assert.False(sales.Controls.Find("btnStockOut", true)[0].Enabled);
+            }
+        }
+        finally
+        {
+            Loginer.CurrentUser.FlagAdmin = "Y";
+            SystemAuthentication.UserAuthorities = adminAuthorities;
+        }
+    }
+}
