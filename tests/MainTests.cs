@@ -44,10 +44,9 @@ public class MainTests
             SystemAuthentication.UserAuthorities = authorities;
             using (frmMain main = new frmMain())
             {
-                ToolStripItem[] stockOut = main.MainMenu.Items.Find("menuItemStockOut", true);
-                Assert.Single(stockOut);
-                Assert.False(stockOut[0].Enabled);
-                Assert.True(main.MainMenu.Items.Find("menuQuerySales", true)[0].Enabled);
+                ToolStripMenuItem salesMenu = (ToolStripMenuItem)main.MainMenu.Items["SalesModule"];
+                Assert.False(salesMenu.DropDownItems["menuItemStockOut"].Enabled);
+                Assert.True(((ToolStripMenuItem)salesMenu.DropDownItems["menuItemReports"]).DropDownItems["menuQuerySales"].Enabled);
 
                 Form sales = main.MdiChildren.First(f => f.Name == "frmSalesMain");
                 Assert.False(sales.Controls.Find("btnStockOut", true)[0].Enabled);

@@ -8,6 +8,8 @@ using Business.Security;
 using Common;
 using Server.DataAccess;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 public static class TestEnv
 {
     public const string SysDB = "ERPSystem";

@@ -289,7 +289,7 @@ namespace DataDictionary
 		{
 
 			((Business.bllTrader)this._BLL).GetSummaryDataByAttributeCodes(
-				this.txt_keyString.Text.Trim(), TraderType.SPL ,null,
+				this.txt_keyString.Text.Trim(), 0 ,null,
 				this.txt_DocDateFrom.DateTime, this.txt_DocDateTo.DateTime,
 				true);
 			this.DoBindingSummaryGrid(this._BLL.SummaryTable);
@@ -741,7 +741,7 @@ namespace DataDictionary
             this.tpDetail.SuspendLayout();
             this.gcNavigator.BeginInit();
             this.gcNavigator.SuspendLayout();
-            this.pictureBox1.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.pictureBox1).BeginInit();
             this.gcSummary.BeginInit();
             this.gvSummary.BeginInit();
             this.LookUpEditInUse.BeginInit();
@@ -773,7 +773,7 @@ namespace DataDictionary
             this.txt_DocDateTo.Properties.BeginInit();
             this.txt_DocDateFrom.Properties.VistaTimeProperties.BeginInit();
             this.txt_DocDateFrom.Properties.BeginInit();
-            this.pictureBox3.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.pictureBox3).BeginInit();
             this.groupHistory.BeginInit();
             this.groupHistory.SuspendLayout();
             this.tlHistory.BeginInit();
@@ -784,7 +784,7 @@ namespace DataDictionary
             this.dateEditHisrotyTo.Properties.BeginInit();
             this.dateEditHisrotyFrom.Properties.VistaTimeProperties.BeginInit();
             this.dateEditHisrotyFrom.Properties.BeginInit();
-            this.pictureBox2.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)this.pictureBox2).BeginInit();
             this.txtHistory_Balance.Properties.BeginInit();
             this.SuspendLayout();
             // 
@@ -1858,7 +1858,7 @@ namespace DataDictionary
             this.gcNavigator.EndInit();
             this.gcNavigator.ResumeLayout(false);
             this.gcNavigator.PerformLayout();
-            this.pictureBox1.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.pictureBox1).EndInit();
             this.gcSummary.EndInit();
             this.gvSummary.EndInit();
             this.LookUpEditInUse.EndInit();
@@ -1892,7 +1892,7 @@ namespace DataDictionary
             this.txt_DocDateTo.Properties.EndInit();
             this.txt_DocDateFrom.Properties.VistaTimeProperties.EndInit();
             this.txt_DocDateFrom.Properties.EndInit();
-            this.pictureBox3.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.pictureBox3).EndInit();
             this.groupHistory.EndInit();
             this.groupHistory.ResumeLayout(false);
             this.tlHistory.EndInit();
@@ -1904,7 +1904,7 @@ namespace DataDictionary
             this.dateEditHisrotyTo.Properties.EndInit();
             this.dateEditHisrotyFrom.Properties.VistaTimeProperties.EndInit();
             this.dateEditHisrotyFrom.Properties.EndInit();
-            this.pictureBox2.EndInit();
+            ((System.ComponentModel.ISupportInitialize)this.pictureBox2).EndInit();
             this.txtHistory_Balance.Properties.EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

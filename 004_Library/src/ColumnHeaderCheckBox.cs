@@ -7,7 +7,7 @@ using DevExpress.XtraGrid.Views.Grid;
 namespace Library
 {
     /// <summary>
-    /// 表格的勾选列（不绑定字段）：逐行勾选，单击列标题全选或全不选；SelectedTable为勾选的行。
+    /// 表格的勾选列（不绑定字段）：单击勾选或取消一行，单击列标题全选或全不选；SelectedTable为勾选的行。
     /// </summary>
     public class ColumnHeaderCheckBox
     {
@@ -28,7 +28,13 @@ namespace Library
         private void OnMouseDown(object sender, MouseEventArgs e)
         {
             DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo hit = _View.CalcHitInfo(e.Location);
-            if (hit.Column != _Column || hit.InRow) return;
+            if (hit.Column != _Column) return;
+            if (hit.InRow)
+            {
+                // 可编辑的表格由勾选框自己改变勾选。
+                if (!_View.OptionsBehavior.Editable) _View.SetRowCellValue(hit.RowHandle, _Column, !IsChecked(hit.RowHandle));
+                return;
+            }
             bool check = SelectedCount < _View.RowCount;
             for (int i = 0; i < _View.RowCount; i++)
                 _View.SetRowCellValue(i, _Column, check);

@@ -10,20 +10,26 @@ using DevExpress.XtraEditors.Repository;
 namespace Library
 {
     /// <summary>
-    /// 编辑框与数据的绑定：数据行的值显示在编辑框；编辑框的值在离开编辑框（或不在编辑时改变）时写回数据行。
+    /// 编辑框与数据的绑定：数据行的值显示在编辑框，编辑框的值改变时写回数据行。
     /// 下拉框的数据源；组合框的候选项。
     /// </summary>
     public static class DataBinder
     {
         private static readonly ConditionalWeakTable<Control, Writer> _Writers = new ConditionalWeakTable<Control, Writer>();
 
-        /// <summary>把编辑框的值写回数据行：输入中（有焦点）在离开时写，程序改变值时立即写。</summary>
+        /// <summary>编辑框的值改变时写回数据行（写回时不再把数据推回编辑框，以免打断输入）。</summary>
         private class Writer
         {
             public Control Control;
             public EventInfo Changed;
-            public void OnChanged(object sender, EventArgs e) { if (!Control.ContainsFocus) WriteValue(Control); }
-            public void OnValidated(object sender, EventArgs e) { WriteValue(Control); }
+            public void OnChanged(object sender, EventArgs e)
+            {
+                if (Control.DataBindings.Count == 0) return;
+                Binding binding = Control.DataBindings[0];
+                binding.ControlUpdateMode = ControlUpdateMode.Never;
+                try { WriteValue(Control); }
+                finally { binding.ControlUpdateMode = ControlUpdateMode.OnPropertyChanged; }
+            }
         }
 
         /// <summary>编辑器绑定EditValue，其他控件（如Label）绑定Text。</summary>
@@ -46,13 +52,11 @@ namespace Library
             Writer writer;
             if (_Writers.TryGetValue(control, out writer))
             {
-                control.Validated -= writer.OnValidated;
                 if (writer.Changed != null) writer.Changed.RemoveEventHandler(control, new EventHandler(writer.OnChanged));
                 _Writers.Remove(control);
             }
             writer = new Writer { Control = control, Changed = control.GetType().GetEvent(propertyName + "Changed") };
             _Writers.Add(control, writer);
-            control.Validated += writer.OnValidated;
             if (writer.Changed != null) writer.Changed.AddEventHandler(control, new EventHandler(writer.OnChanged));
         }
 

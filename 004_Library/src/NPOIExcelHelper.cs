@@ -17,10 +17,10 @@ namespace Library
     public static class NPOIExcelHelper
     {
         /// <summary>
-        /// 读第一个工作表：第一行为标题（表格列的标题或字段名），返回以字段名为列的数据表。
+        /// 读第一个工作表：第一行为标题（各表格列的标题或字段名），返回以字段名为列的数据表。
         /// 全为数字的列为decimal，日期列为DateTime，其余为字符串。
         /// </summary>
-        public static DataTable Import(string fileName, GridView captionView)
+        public static DataTable Import(string fileName, params GridView[] captionViews)
         {
             try
             {
@@ -36,9 +36,9 @@ namespace Library
                 for (int i = header.FirstCellNum; i >= 0 && i < header.LastCellNum; i++)
                 {
                     string title = header.GetCell(i) == null ? "" : header.GetCell(i).ToString().Trim();
-                    if (title == "" || names.Contains(FieldName(captionView, title))) continue;
+                    if (title == "" || names.Contains(FieldName(captionViews, title))) continue;
                     cells.Add(i);
-                    names.Add(FieldName(captionView, title));
+                    names.Add(FieldName(captionViews, title));
                 }
 
                 DataTable table = new DataTable(sheet.SheetName);
@@ -69,11 +69,12 @@ namespace Library
         }
 
         /// <summary>标题对应的字段名：表格中标题相同的列的字段名，否则为标题本身。</summary>
-        private static string FieldName(GridView view, string title)
+        private static string FieldName(GridView[] views, string title)
         {
-            if (view != null)
-                foreach (GridColumn column in view.Columns)
-                    if (column.Caption == title && column.FieldName != "") return column.FieldName;
+            foreach (GridView view in views)
+                if (view != null)
+                    foreach (GridColumn column in view.Columns)
+                        if (column.Caption == title && column.FieldName != "") return column.FieldName;
             return title;
         }
 

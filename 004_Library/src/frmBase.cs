@@ -31,7 +31,7 @@ namespace Library
         /// <summary>
         /// 表格、多行文本和按钮自己处理回车。
         /// </summary>
-        private bool IsEnterToNextControl(Control control)
+        protected virtual bool IsEnterToNextControl(Control control)
         {
             for (Control c = control; c != null && c != this; c = c.Parent)
             {

@@ -137,7 +137,7 @@ namespace Library
         {
             base.SetViewMode();
             bool hasData = _SummaryView != null && _SummaryView.RowCount > 0;
-            _buttons.GetButtonByName("btnCopy").Enable = hasData && _AllowDataOperate && ButtonAuthorized(1);
+            _buttons.GetButtonByName("btnCopy").Enable = hasData && _AllowDataOperate && ButtonAuthorized(128);
             _buttons.GetButtonByName("btnApproval").Enable = hasData && _AllowDataOperate && ButtonAuthorized(8);
             _buttons.GetButtonByName("btnUNDO").Enable = hasData && _AllowDataOperate && ButtonAuthorized(16);
             _buttons.GetButtonByName("btnPayment").Enable = hasData && _AllowDataOperate;
@@ -198,9 +198,32 @@ namespace Library
             return "保存成功！是否立即审核单据，否则存稿？";
         }
 
-        /// <summary>审核前检查库存，不足时提示并返回false。</summary>
+        /// <summary>
+        /// 未审核的出库单据：不允许负库存的仓库中，各商品（按色号、仓库合计）的数量不能超过库存，不足时提示并返回false。
+        /// </summary>
         public virtual bool IsCheckOrStock(DateTime happenday, string WarehouseID_Adjust)
         {
+            if (ConvertEx.ToInt(_BLL.DataBindRow[tb_Business.IsAddStock]) >= 0 || _BLL.IsApproved(_BLL.DataBindRow)) return true;
+            DataTable detail = DetailTable;
+            DataTable lines = new DataView(detail, "", "", DataViewRowState.CurrentRows).ToTable(true, tb_BusinessDetail.GoodsID, tb_BusinessDetail.BatchNo, tb_BusinessDetail.WarehouseID);
+            foreach (DataRow line in lines.Rows)
+            {
+                string goodsID = ConvertEx.ToString(line[0]), batchNo = ConvertEx.ToString(line[1]), warehouseID = ConvertEx.ToString(line[2]);
+                DataRow goods = FindGoods(goodsID);
+                DataRow[] warehouse = DataDictCache.Cache.Warehouse.Select("WarehouseID='" + warehouseID.Replace("'", "''") + "'");
+                if (goods == null || ConvertEx.ToString(goods[tb_Goods.AttributeCodes]) != "Goods"
+                    || (warehouse.Length > 0 && ConvertEx.ToString(warehouse[0]["IsAllowNegative"]) == "Y")) continue;
+                string filter = "GoodsID='" + goodsID.Replace("'", "''") + "' and isnull(BatchNo,'')='" + batchNo.Replace("'", "''") + "' and WarehouseID='" + warehouseID.Replace("'", "''") + "'";
+                decimal qty = ConvertEx.ToDecimal(detail.Compute("sum(Qty)", filter));
+                DataRow[] stock = DataDictCache.Cache.Stock.Select(filter);
+                decimal stockQty = stock.Length > 0 ? ConvertEx.ToDecimal(stock[0]["StockQty"]) : 0;
+                if (qty > stockQty)
+                {
+                    Msg.Warning("商品【" + ConvertEx.ToString(goods[tb_Goods.GoodsName]) + "/" + goodsID + "/" + batchNo + "】库存" + stockQty.ToString("0.####")
+                        + "，无法满足" + qty.ToString("0.####") + "，敬请核实！");
+                    return false;
+                }
+            }
             return true;
         }
 
@@ -452,7 +475,7 @@ namespace Library
             if (SummaryGridView != null) DoSearchSummary();
         }
 
-        /// <summary>从Excel导入单据。</summary>
+        /// <summary>从Excel导入单据（标题为单据列表与明细表格的列标题，每行一条明细）。</summary>
         public virtual void DoMultiImport(IButtonInfo button)
         {
             GridView summary = SummaryGridView;
@@ -462,11 +485,24 @@ namespace Library
             {
                 dialog.Filter = "Excel文件(*.xls)|*.xls";
                 if (dialog.ShowDialog() != DialogResult.OK) return;
-                data = NPOIExcelHelper.Import(dialog.FileName, DetailView);
+                data = NPOIExcelHelper.Import(dialog.FileName, summary, DetailView);
             }
-            if (data == null || data.Rows.Count == 0)
+            if (data == null) return;
+            if (data.Rows.Count == 0)
             {
                 Msg.ShowInformation("Excel表格中无数据!");
+                return;
+            }
+            if (!data.Columns.Contains(tb_Business.Remark)) data.Columns.Add(tb_Business.Remark, typeof(string));
+            string missing = "";
+            foreach (string field in new string[] { tb_Business.HappenDay, tb_BusinessDetail.WarehouseID, tb_Business.TraderID, tb_BusinessDetail.GoodsID, tb_BusinessDetail.Price })
+            {
+                DevExpress.XtraGrid.Columns.GridColumn column = DetailView.Columns[field] ?? summary.Columns[field];
+                if (!data.Columns.Contains(field)) missing += "[" + (column == null ? field : column.Caption) + "],";
+            }
+            if (missing != "")
+            {
+                Msg.Warning("数据源中缺少字段:" + missing + "请检查！");
                 return;
             }
             frmImportOrdersFromExcel.Execute(ImportOrderCallBack, data, summary, DetailView, _BLL, this.Name, this.Text);

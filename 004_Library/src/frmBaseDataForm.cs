@@ -41,6 +41,7 @@ namespace Library
         protected ISummaryView _SummaryView;
         protected UpdateType _UpdateType = UpdateType.None;
         protected bool _AllowDataOperate = true;
+        private readonly List<Control> _SearchEditors = new List<Control>();
 
         public frmBaseDataForm()
         {
@@ -465,11 +466,20 @@ namespace Library
             foreach (BaseEdit editor in editors)
             {
                 if (editor == null) continue;
+                _SearchEditors.Add(editor);
                 editor.KeyDown += delegate (object sender, KeyEventArgs e)
                 {
                     if (e.KeyCode == Keys.Enter) { safeSearch(); e.Handled = true; }
                 };
             }
+        }
+
+        /// <summary>查询栏的编辑框中回车为查询。</summary>
+        protected override bool IsEnterToNextControl(Control control)
+        {
+            foreach (Control editor in _SearchEditors)
+                if (editor == control || editor.Contains(control)) return false;
+            return base.IsEnterToNextControl(control);
         }
 
         #endregion
@@ -484,7 +494,6 @@ namespace Library
                 Control last = this.ActiveControl;
                 if (last == null) return;
                 this.txtFocusForSave.Focus();
-                this.Validate();
                 this.ActiveControl = last;
             }
             catch (Exception ex)

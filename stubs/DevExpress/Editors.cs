@@ -110,11 +110,20 @@ namespace DevExpress.XtraEditors
         /// <summary>Turns typed text into the final value (lookups match it to a row).</summary>
         internal virtual void CommitText() { }
 
+        /// <summary>True while the Validating handlers run (they may move the grid's focus).</summary>
+        internal bool InValidation { get; private set; }
+
         protected override void OnValidating(CancelEventArgs e)
         {
-            CommitText();
-            _properties.RaiseValidating(this, e);
-            if (!e.Cancel) base.OnValidating(e);
+            if (InValidation) return;
+            InValidation = true;
+            try
+            {
+                CommitText();
+                _properties.RaiseValidating(this, e);
+                if (!e.Cancel) base.OnValidating(e);
+            }
+            finally { InValidation = false; }
         }
 
         protected override void OnValidated(EventArgs e)
@@ -414,7 +423,7 @@ namespace DevExpress.XtraEditors
         {
             SetEditValue(value, true);
             ClosePopup();
-            FindForm()?.Activate();
+            (TopLevelControl as Form)?.Activate();
             TextBox.Focus();
             TextBox.SelectAll();
         }
@@ -469,7 +478,7 @@ namespace DevExpress.XtraEditors
             _activateOnShow = activate;
             if (!Visible)
             {
-                Form form = owner.FindForm();
+                Form form = owner.TopLevelControl as Form ?? owner.FindForm();
                 if (Owner != form) Owner = form;
                 Show();
             }

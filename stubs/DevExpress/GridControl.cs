@@ -106,7 +106,7 @@ namespace DevExpress.XtraGrid
         private BaseEdit _editor;
         private ColumnView _editView;
         private GridColumn _editColumn;
-        private int _editRow;
+        private DataRow _editRow;
 
         public GridControl()
         {
@@ -149,7 +149,8 @@ namespace DevExpress.XtraGrid
         public GridControlViewCollection ViewCollection { get { return _views; } }
         public RepositoryItemCollection RepositoryItems { get { return _repositoryItems; } }
         public GridControlNavigator EmbeddedNavigator { get { return _navigator; } }
-        public bool UseEmbeddedNavigator { get { return _navigator.Visible; } set { _navigator.Visible = value; } }
+        public bool UseEmbeddedNavigator { get { return _useNavigator; } set { _useNavigator = value; _navigator.Visible = value; } }
+        private bool _useNavigator;
 
         // The designer sets RightToLeft = Yes on grids of a left-to-right UI; it is kept here and not applied.
         public new RightToLeft RightToLeft { get; set; }
@@ -184,11 +185,10 @@ namespace DevExpress.XtraGrid
 
         internal void OnViewLayoutChanged(ColumnView view)
         {
-            if (view != MainView || _initLevel > 0) return;
-            if (!IsHandleCreated) return;
-            if (_layoutPending) return;
+            if (view != MainView) return;
+            bool wasPending = _layoutPending;
             _layoutPending = true;
-            BeginInvoke((Action)RebuildLayout);
+            if (_initLevel == 0 && IsHandleCreated && !wasPending) BeginInvoke((Action)(() => { if (_layoutPending) RebuildLayout(); }));
         }
 
         protected override void OnHandleCreated(EventArgs e)
@@ -353,7 +353,7 @@ namespace DevExpress.XtraGrid
         #region in-place editing
         internal BaseEdit ActiveEditor { get { return _editor; } }
 
-        internal bool IsEditing(ColumnView view, int row, GridColumn column) { return _editor != null && _editView == view && _editRow == row && _editColumn == column; }
+        internal bool IsEditing(ColumnView view, int row, GridColumn column) { return _editor != null && _editView == view && _editColumn == column && view.GetDataRow(row) == _editRow; }
 
         internal void OnCellValueSet(ColumnView view, int row, GridColumn column, object value)
         {
@@ -391,7 +391,7 @@ namespace DevExpress.XtraGrid
             _editor = editor;
             _editView = view;
             _editColumn = column;
-            _editRow = row;
+            _editRow = view.GetDataRow(row);
             editor.Validating += OnEditorValidating;
             editor.Validated += (s, e) => { if (!_closing && s == _editor) CloseEditor(false); };
             editor.KeyDown += OnEditorKeyDown;
@@ -411,7 +411,9 @@ namespace DevExpress.XtraGrid
         {
             if (_editor == null) return true;
             object value = _editor.EditValue;
-            object current = _editView.GetRowCellValue(_editRow, _editColumn);
+            int row = _editView.HandleOf(_editRow);
+            if (row < 0) return true;
+            object current = _editView.GetRowCellValue(row, _editColumn);
             DataTable table = _editView.Table;
             try
             {
@@ -422,7 +424,7 @@ namespace DevExpress.XtraGrid
                     else if (value != DBNull.Value && !type.IsInstanceOfType(value)) value = Convert.ChangeType(value is string ? ((string)value).Trim() : value, type);
                 }
                 if (RepositoryItemLookUpEditBase.SameValue(value, current) && (value == null) == (current == null) || (value == null || value == DBNull.Value) && (current == null || current == DBNull.Value)) return true;
-                _editView.SetRowCellValue(_editRow, _editColumn, value);
+                _editView.SetRowCellValue(row, _editColumn, value);
                 return true;
             }
             catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is ArgumentException || ex is OverflowException)
@@ -435,7 +437,7 @@ namespace DevExpress.XtraGrid
         /// <summary>Validates and posts the open editor; false when validation kept it open.</summary>
         internal bool PostEditor()
         {
-            if (_editor == null || _closing) return true;
+            if (_editor == null || _closing || _editor.InValidation) return true;
             CancelEventArgs e = new CancelEventArgs();
             _editor.RaiseValidating(e);
             return !e.Cancel;
@@ -446,6 +448,7 @@ namespace DevExpress.XtraGrid
             if (_editor == null || _closing) return;
             if (post && !PostEditor()) return;
             BaseEdit editor = _editor;
+            if (editor == null) return;
             _closing = true;
             try
             {

@@ -189,6 +189,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public DataRow GetDataRow(int rowHandle) { return GetRowView(rowHandle)?.Row; }
 
+        internal int HandleOf(DataRow row)
+        {
+            for (int i = 0; i < RowCount; i++) if (_list[i].Row == row) return i;
+            return GridControl.InvalidRowHandle;
+        }
+
         public DataRow GetFocusedDataRow() { return GetDataRow(_focused); }
 
         public object GetRowCellValue(int rowHandle, GridColumn column)
@@ -366,10 +372,10 @@ namespace DevExpress.XtraGrid.Views.Base
             return _optionsBehavior.Editable && column != null && column.OptionsColumn.AllowEdit && GetRowView(_focused) != null;
         }
 
-        internal BaseEdit ActiveEditor { get { return GridControl?.ActiveEditor; } }
-        internal void ShowEditor() { GridControl?.ShowEditor(this); }
-        internal bool PostEditor() { return GridControl == null || GridControl.PostEditor(); }
-        internal void CloseEditor() { GridControl?.CloseEditor(true); }
+        public BaseEdit ActiveEditor { get { return GridControl?.ActiveEditor; } }
+        public void ShowEditor() { GridControl?.ShowEditor(this); }
+        public bool PostEditor() { return GridControl == null || GridControl.PostEditor(); }
+        public void CloseEditor() { GridControl?.CloseEditor(true); }
         internal void HideEditor() { GridControl?.CloseEditor(false); }
 
         /// <summary>The repository item used to edit a cell: CustomRowCellEditForEditing's choice, else ColumnEdit, else a text editor.</summary>

@@ -106,7 +106,7 @@ sealed class Parser
         string kw = first?.U ?? "";
         if (kw == "CREATE" || kw == "ALTER")
         {
-            var k2 = Peek();
+            var k2 = Peek()?.Is("OR") == true ? Peek(2) : Peek();
             if (k2 != null && (k2.Is("PROC") || k2.Is("PROCEDURE") || k2.Is("FUNCTION") || k2.Is("TRIGGER")))
             { p = t.Count; return Make(a, p); }
         }
@@ -133,6 +133,7 @@ sealed class Parser
                     else if (u == "SELECT" && kw == "INSERT" && !seenValues && !seenSelect) cont = true;
                     else if (u == "SELECT" && viewSelect && !seenSelect) cont = true;
                     else if (u == "SET" && kw == "UPDATE" && !seenSet) cont = true;
+                    else if ((u == "ALTER" || u == "DROP") && kw == "ALTER" && !seenSet) { cont = true; seenSet = true; }
                     else if (kw == "WITH" && !seenSelect && (u == "SELECT" || u == "INSERT" || u == "UPDATE" || u == "DELETE")) { cont = true; kw = u; }
                     else if (u == "WITH" && (kw != "" || stmt)) cont = true;   // table hints, WITH options, CTE handled by first token
                     if (u == "SELECT" && cont) seenSelect = true;

@@ -1,5 +1,4 @@
 // Stands in for SQL Server: rewrites the tokens of one T-SQL statement or expression into PostgreSQL.
-using System.Globalization;
 using System.Text;
 using Npgsql;
 using NpgsqlTypes;
@@ -73,7 +72,7 @@ sealed partial class Translator
         }
         if (i < b && (t[i].Is("EXEC") || t[i].Is("EXECUTE") || t[i].Is("OUTPUT"))) throw new SqlError(102, "INSERT ... " + t[i].U + " is not supported by the stand-in.");
         string sql = "INSERT INTO " + table + cols + " " + Expr(i, b);
-        var id = s.IdentityColumn(table, chain);
+        var id = s.IdentityColumn(table);
         if (id != null) { sql += " RETURNING " + Ident(id); Q.Returning = true; }
         return sql;
     }
@@ -235,8 +234,9 @@ sealed partial class Translator
             _ => null,
         };
         if (sql == null) return null;
-        foreach (var c in new[] { "TABLE_CATALOG", "TABLE_SCHEMA", "TABLE_NAME", "TABLE_TYPE", "COLUMN_NAME", "ORDINAL_POSITION", "DATA_TYPE", "IS_NULLABLE", "CHARACTER_MAXIMUM_LENGTH" })
-            if (n.StartsWith("information_schema")) Q.Names[c.ToLowerInvariant()] = c;
+        foreach (var c in new[] { "TABLE_CATALOG", "TABLE_SCHEMA", "TABLE_NAME", "TABLE_TYPE", "COLUMN_NAME", "ORDINAL_POSITION", "DATA_TYPE", "IS_NULLABLE", "CHARACTER_MAXIMUM_LENGTH",
+            "name", "id", "object_id", "xtype", "type", "uid", "schema_id", "dbid", "database_id", "crdate", "create_date", "colid", "column_id" })
+            Q.Names[c.ToLowerInvariant()] = n.StartsWith("information_schema") || c.ToLowerInvariant() == c ? c : c.ToLowerInvariant();
         sysAlias = rest[^1];
         return "(" + sql + ")";
     }
@@ -269,7 +269,7 @@ sealed partial class Translator
                 case TK.Semi: piece = ""; primary = false; i++; break;
                 case TK.Dot: throw new SqlError(102, "Incorrect syntax near '.'.");
                 case TK.Op:
-                    piece = k.T switch { "!=" => "<>", "!<" => ">=", "!>" => "<=", "||" => "OR", _ => k.T };
+                    piece = k.T switch { "!=" => "<>", "!<" => ">=", "!>" => "<=", _ => k.T };
                     primary = false; i++; break;
                 default:
                     if (k.K == TK.Word && Keywords.Contains(k.T) && !((k.Is("LEFT") || k.Is("RIGHT")) && i + 1 < b && t[i + 1].K == TK.LParen))
@@ -329,7 +329,11 @@ sealed partial class Translator
             i++;
             if (t[i].K == TK.LParen) { int c = Lexer.Close(t, i, b); limit = Expr(i + 1, c); i = c + 1; }
             else { limit = Expr(i, i + 1); i++; }
-            if (i < b && t[i].Is("PERCENT")) throw new SqlError(102, "TOP ... PERCENT is not supported by the stand-in.");
+            if (i < b && t[i].Is("PERCENT"))
+            {
+                if (limit != "100") throw new SqlError(102, "TOP n PERCENT is not supported by the stand-in.");
+                limit = null; i++;
+            }
             if (i + 1 < b && t[i].Is("WITH") && t[i + 1].Is("TIES")) i += 2;
         }
         int end = i, d = 0;

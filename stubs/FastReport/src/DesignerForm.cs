@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace FastReport
 {
-    internal class DesignerForm : Form
+    public class DesignerForm : Form
     {
         private readonly Report _Report;
         private readonly TextBox _Editor;

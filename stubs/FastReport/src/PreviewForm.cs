@@ -6,10 +6,13 @@ using System.Windows.Forms;
 
 namespace FastReport
 {
-    internal class PreviewForm : Form
+    public class PreviewForm : Form
     {
         private readonly Report _Report;
         private readonly List<PreparedPage> _Pages;
+
+        /// <summary>The laid-out pages shown (texts with [Table.Column] filled in).</summary>
+        public List<PreparedPage> Pages { get { return _Pages; } }
         private readonly Panel _Canvas;
         private readonly ToolStripLabel _PageLabel;
         private int _PageIndex;

@@ -82,37 +82,53 @@ namespace FastReport
         }
 
         /// <summary>
-        /// A plain layout for the registered tables: the title, then for each table a header row with
-        /// the column names and one row of texts per data row.
+        /// A plain layout for the registered tables: the title; a one-row table as caption/value pairs,
+        /// three to a line; a table of several rows as a header line and one line per row (its first
+        /// ten columns).
         /// </summary>
         public void CreateDefaultLayout(string title)
         {
-            const float width = 718f;
+            const float width = 718f, line = 18.9f;
             XmlElement report = _Layout.CreateElement("Report");
             _Layout.RemoveAll();
             _Layout.AppendChild(report);
             XmlElement page = AddElement(report, "ReportPage", "Name", "Page1", "PaperWidth", "210", "PaperHeight", "297");
             XmlElement titleBand = AddElement(page, "ReportTitleBand", "Name", "ReportTitle1", "Height", "37.8");
-            AddElement(titleBand, "TextObject", "Name", "Title", "Left", "0", "Top", "0", "Width", width.ToString(CultureInfo.InvariantCulture), "Height", "28",
-                "Text", title ?? "", "HorzAlign", "Center", "Font", "SimSun, 14pt, style=Bold");
+            AddText(titleBand, "Title", 0, 0, width, 28, title ?? "", "SimSun, 14pt, style=Bold", "Center", false);
             int bandNo = 0;
             foreach (DataTable table in _Data.Tables)
             {
-                int count = Math.Max(1, table.Columns.Count);
-                float cellWidth = width / count;
                 bandNo++;
-                XmlElement data = AddElement(page, "DataBand", "Name", "Data" + bandNo, "DataSource", table.TableName, "Height", "18.9");
-                XmlElement header = AddElement(data, "DataHeaderBand", "Name", "DataHeader" + bandNo, "Height", "18.9");
-                for (int i = 0; i < table.Columns.Count; i++)
+                if (table.Rows.Count == 1)
                 {
-                    string left = (i * cellWidth).ToString("0.##", CultureInfo.InvariantCulture);
-                    string w = cellWidth.ToString("0.##", CultureInfo.InvariantCulture);
-                    AddElement(header, "TextObject", "Name", "H" + bandNo + "_" + i, "Left", left, "Top", "0", "Width", w, "Height", "18.9",
-                        "Text", table.Columns[i].Caption, "Border.Lines", "All", "Font", "SimSun, 9pt, style=Bold");
-                    AddElement(data, "TextObject", "Name", "T" + bandNo + "_" + i, "Left", left, "Top", "0", "Width", w, "Height", "18.9",
-                        "Text", "[" + table.TableName + "." + table.Columns[i].ColumnName + "]", "Border.Lines", "All", "Font", "SimSun, 9pt");
+                    int lines = (table.Columns.Count + 2) / 3;
+                    XmlElement band = AddElement(page, "ChildBand", "Name", "Child" + bandNo, "Height", Text(lines * line));
+                    for (int i = 0; i < table.Columns.Count; i++)
+                        AddText(band, "T" + bandNo + "_" + i, (i % 3) * width / 3, (i / 3) * line, width / 3, line,
+                            table.Columns[i].Caption + ": [" + table.TableName + "." + table.Columns[i].ColumnName + "]", "SimSun, 9pt", "Left", false);
+                    continue;
+                }
+                int count = Math.Min(10, Math.Max(1, table.Columns.Count));
+                float cellWidth = width / count;
+                XmlElement data = AddElement(page, "DataBand", "Name", "Data" + bandNo, "DataSource", table.TableName, "Height", Text(line));
+                XmlElement header = AddElement(data, "DataHeaderBand", "Name", "DataHeader" + bandNo, "Height", Text(line));
+                for (int i = 0; i < count && i < table.Columns.Count; i++)
+                {
+                    AddText(header, "H" + bandNo + "_" + i, i * cellWidth, 0, cellWidth, line, table.Columns[i].Caption, "SimSun, 9pt, style=Bold", "Left", true);
+                    AddText(data, "T" + bandNo + "_" + i, i * cellWidth, 0, cellWidth, line, "[" + table.TableName + "." + table.Columns[i].ColumnName + "]", "SimSun, 9pt", "Left", true);
                 }
             }
+        }
+
+        private void AddText(XmlElement band, string name, float left, float top, float width, float height, string text, string font, string align, bool border)
+        {
+            AddElement(band, "TextObject", "Name", name, "Left", Text(left), "Top", Text(top), "Width", Text(width), "Height", Text(height),
+                "Text", text, "Font", font, "HorzAlign", align, "Border.Lines", border ? "All" : "None");
+        }
+
+        private static string Text(float value)
+        {
+            return value.ToString("0.##", CultureInfo.InvariantCulture);
         }
 
         private XmlElement AddElement(XmlElement parent, string name, params string[] attributes)

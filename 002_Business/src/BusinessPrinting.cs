@@ -1,0 +1,4 @@
+namespace Business.Printing
+{
+    internal static class NamespaceDoc { }
+}

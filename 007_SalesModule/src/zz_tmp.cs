@@ -1,0 +1,1 @@
+namespace Business.Printing { internal static class TmpNs { } }

@@ -1,0 +1,308 @@
+// Sales tests: the sales screens opened from frmSalesMain's menu items the way MdiTools opens them
+// (behind the licence gate), driven through their own code as a user drives them.
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Business;
+using Common;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Library;
+using Models;
+using SalesModule;
+using Xunit;
+
+public class SalesTests
+{
+    private static ToolStrip _Menu;
+
+    public SalesTests()
+    {
+        TestEnv.Login();
+        TestEnv.MessageBoxAnswer = DialogResult.Yes;
+    }
+
+    #region helpers
+    private static T Open<T>(string menuItem) where T : Form
+    {
+        if (_Menu == null) _Menu = new frmSalesMain().GetModuleMenu();
+        return (T)MdiTools.OpenChildForm(null, typeof(T), MenuItem(_Menu.Items, menuItem), null);
+    }
+
+    private static ToolStripMenuItem MenuItem(ToolStripItemCollection items, string name)
+    {
+        foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>())
+        {
+            ToolStripMenuItem found = item.Name == name ? item : MenuItem(item.DropDownItems, name);
+            if (found != null) return found;
+        }
+        return null;
+    }
+
+    private static T Find<T>(Control form, string name) where T : Control
+    {
+        return (T)form.Controls.Find(name, true)[0];
+    }
+
+    /// <summary>Types a value into a detail cell: focus the cell, open its editor, type, leave it.</summary>
+    private static void Type(Form form, string grid, int row, string field, object value)
+    {
+        GridView view = (GridView)Find<GridControl>(form, grid).MainView;
+        view.FocusedRowHandle = row;
+        view.FocusedColumn = view.Columns[field];
+        view.ShowEditor();
+        view.ActiveEditor.EditValue = value;
+        view.CloseEditor();
+    }
+
+    /// <summary>Runs action; a dialog of type TDialog shown meanwhile is handed to onShown.</summary>
+    private static void WhenShown<TDialog>(Action<TDialog> onShown, Action action) where TDialog : Form
+    {
+        Timer timer = new Timer { Interval = 200 };
+        timer.Tick += delegate
+        {
+            TDialog dialog = Application.OpenForms.OfType<TDialog>().FirstOrDefault(f => f.Visible);
+            if (dialog == null) return;
+            timer.Stop();
+            onShown(dialog);
+        };
+        timer.Start();
+        try { action(); }
+        finally { timer.Dispose(); }
+    }
+
+    private static void ClickOk(Form dialog)
+    {
+        ((IButtonControl)dialog.AcceptButton).PerformClick();
+    }
+
+    private static string NewCustomer()
+    {
+        return FrameworkMasterDataTests.AddCustomer();
+    }
+
+    /// <summary>A new goods (tag price 10), optionally with stock in the seeded warehouse W01.</summary>
+    private static string NewGoods(decimal stock)
+    {
+        string goods = FrameworkMasterDataTests.AddGoods();
+        if (stock > 0)
+        {
+            bllBusiness bll = new bllBusiness("frmBusinessEI", 1);
+            bll.GetBusinessByKey("-", true);
+            bll.NewBusiness();
+            DataRow line = bll.BusinessTables[tb_BusinessDetail.__TableName].Rows.Add();
+            line[tb_BusinessDetail.Queue] = 1;
+            line[tb_BusinessDetail.GoodsID] = goods;
+            line[tb_BusinessDetail.BatchNo] = "";
+            line[tb_BusinessDetail.WarehouseID] = "W01";
+            line[tb_BusinessDetail.Qty] = stock;
+            SaveResult saved = bll.Update(bll.CreateSaveData(bll.CurrentBusiness, UpdateType.Add), false);
+            Assert.True(bll.ApprovalBusiness(bll.GetBusinessByKey(saved.KeyValue, true).Tables[0].Rows[0]).Success);
+        }
+        DataDictCache.Cache = null;
+        return goods;
+    }
+
+    private static DataRow Trader(string traderID)
+    {
+        return new bllTrader(TraderType.Customer).GetDataByKey(traderID).Rows[0];
+    }
+
+    private static decimal Stock(string goods)
+    {
+        return ConvertEx.ToDecimal(new bllBusiness("frmQueryStock", 0).QueryBySql("select sum(Qty) from tb_Stock where GoodsID='" + goods + "'").Rows[0][0]);
+    }
+
+    private static DataRow Saved(Form form)
+    {
+        return new bllBusiness("", 0).GetBusinessByKey(Find<Label>(form, "labOrderID").Text, false).Tables[tb_Business.__TableName].Rows[0];
+    }
+
+    /// <summary>A delivery of 2 x g1 + 3 x g2 entered on the stock-out screen and saved (approval answered as TestEnv answers).</summary>
+    private static frmBusinessDO Deliver(string customer, string g1, string g2)
+    {
+        frmBusinessDO form = Open<frmBusinessDO>("menuItemStockOut");
+        form.DoAdd(null);
+        form.SearchTraderCallBack(Trader(customer));
+        Type(form, "gcDetail", 0, "GoodsID", g1);
+        Type(form, "gcDetail", 0, "Qty", 2m);
+        Type(form, "gcDetail", 1, "GoodsID", g2);
+        Type(form, "gcDetail", 1, "Qty", 3m);
+        form.DoSave(null);
+        return form;
+    }
+    #endregion
+
+    [Fact]
+    public void DeliveryOfTwoLinesIsSavedApprovedAndPrinted()
+    {
+        string g1 = NewGoods(10m), g2 = NewGoods(10m);
+        frmBusinessDO form = Deliver(NewCustomer(), g1, g2);
+        try
+        {
+            DataRow order = Saved(form);
+            Assert.StartsWith("DO", order[tb_Business.OrderID].ToString());
+            Assert.Equal("Y", order[tb_Business.AppFlag]);
+            Assert.Equal(8m, Stock(g1));
+            Assert.Equal(7m, Stock(g2));
+
+            string printed = "";
+            WhenShown<FastReport.PreviewForm>(p => { printed = string.Join("|", p.Pages.SelectMany(pg => pg.Texts).Select(t => t.Text)); p.Close(); },
+                () => form.DoPreview(null));
+            Assert.Contains(order[tb_Business.OrderID].ToString(), printed);
+            Assert.Contains(g1, printed);
+            Assert.Contains(g2, printed);
+        }
+        finally { form.Close(); }
+    }
+
+    [Fact]
+    public void ApprovedDeliveryRefusesEdits()
+    {
+        frmBusinessDO form = Deliver(NewCustomer(), NewGoods(5m), NewGoods(5m));
+        try
+        {
+            TestEnv.Messages.Clear();
+            form.DoEdit(null);
+            Assert.Contains(TestEnv.Messages, m => m.Contains("单据已经审核，不能修改"));
+            Assert.False(form.IsAddOrEditMode);
+        }
+        finally { form.Close(); }
+    }
+
+    [Fact]
+    public void StockCheckRefusesAnOverSaleFromAWarehouseWithoutNegativeStock()
+    {
+        string goods = NewGoods(1m);
+        frmBusinessDO form = Open<frmBusinessDO>("menuItemStockOut");
+        try
+        {
+            form.DoAdd(null);
+            form.SearchTraderCallBack(Trader(NewCustomer()));
+            Type(form, "gcDetail", 0, "GoodsID", goods);
+            Type(form, "gcDetail", 0, "Qty", 2m);
+            TestEnv.Messages.Clear();
+            Assert.False(form.IsCheckOrStock(DateTime.Today, ""));
+            Assert.Contains(TestEnv.Messages, m => m.Contains("无法满足"));
+        }
+        finally
+        {
+            TestEnv.MessageBoxAnswer = DialogResult.Yes;
+            form.Close();
+        }
+    }
+
+    [Fact]
+    public void ReturnOfASoldLineIsSavedAndApprovedBackIntoStock()
+    {
+        string customer = NewCustomer(), g1 = NewGoods(10m), g2 = NewGoods(10m);
+        Deliver(customer, g1, g2).Close();
+        frmBusinessDR form = Open<frmBusinessDR>("menuItemStockSaleBack");
+        try
+        {
+            form.DoAdd(null);
+            Find<DevExpress.XtraEditors.GridLookUpEdit>(form, "txtCustomer").EditValue = customer;
+            Type(form, "gcDetail", 0, "GoodsID", g1);
+            form.DoSave(null);
+            DataRow order = Saved(form);
+            Assert.StartsWith("DR", order[tb_Business.OrderID].ToString());
+            Assert.Equal("Y", order[tb_Business.AppFlag]);
+            Assert.Equal(9m, Stock(g1));
+        }
+        finally { form.Close(); }
+    }
+
+    [Fact]
+    public void SalesOrderWithDepositRecordsThePayment()
+    {
+        frmBusinessSO form = Open<frmBusinessSO>("menuSalesOrder");
+        try
+        {
+            form.DoAdd(null);
+            form.SearchTraderCallBack(Trader(NewCustomer()));
+            Type(form, "gcDetail", 0, "GoodsID", NewGoods(0m));
+            Type(form, "gcDetail", 0, "_Qty", 4m);
+            form.DoSave(null);
+            Assert.Equal(40m, ConvertEx.ToDecimal(Saved(form)[tb_Business._Amount]));
+            WhenShown<Form>(d => { if (d.GetType().Name == "frmPayment") ClickOk(d); }, () => form.DoPayment(null));
+            Assert.Equal(40m, ConvertEx.ToDecimal(Saved(form)[tb_Business.Amount_Payment]));
+        }
+        finally { form.Close(); }
+    }
+
+    [Fact]
+    public void QuotationIsSavedUnderItsOwnNumber()
+    {
+        frmBusinessQO form = Open<frmBusinessQO>("menuQuotation");
+        try
+        {
+            form.DoAdd(null);
+            form.SearchTraderCallBack(Trader(NewCustomer()));
+            Type(form, "gcDetail", 0, "GoodsID", NewGoods(0m));
+            Type(form, "gcDetail", 0, "_Qty", 2m);
+            form.DoSave(null);
+            Assert.StartsWith("QO", Saved(form)[tb_Business.OrderID].ToString());
+        }
+        finally { form.Close(); }
+    }
+
+    [Fact]
+    public void PosSaleWithRoundingIsSavedAtTheRoundedTotalAndPaid()
+    {
+        string goods = NewGoods(10m);
+        frmBusinessPOS form = Open<frmBusinessPOS>("menuItemStockOut");
+        try
+        {
+            form.DoAdd(null);
+            form.SearchTraderCallBack(Trader(NewCustomer()));
+            Type(form, "gcDetail", 0, "GoodsID", goods);
+            Type(form, "gcDetail", 0, "Qty", 3m);
+            LinkLabel link = Find<LinkLabel>(form, "linkLabel1");
+            WhenShown<frmMoLing>(d => { Find<DevExpress.XtraEditors.TextEdit>(d, "txtNewMoney").EditValue = 25m; ClickOk(d); },
+                () => typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) }));
+            WhenShown<Form>(d => { if (d.GetType().Name == "frmPayment") ClickOk(d); }, () => form.DoSave(null));
+            DataRow order = Saved(form);
+            Assert.StartsWith("PS", order[tb_Business.OrderID].ToString());
+            Assert.Equal(25m, ConvertEx.ToDecimal(order[tb_Business.Amount]));
+            Assert.True(ConvertEx.ToDecimal(order[tb_Business.Amount_Payment]) > 0);
+        }
+        finally { form.Close(); }
+    }
+
+    [Fact]
+    public void SalesAndOrdersReportsListTheSavedLines()
+    {
+        string goods = NewGoods(10m);
+        Deliver(NewCustomer(), goods, NewGoods(10m)).Close();
+        frmBusinessSO order = Open<frmBusinessSO>("menuSalesOrder");
+        order.DoAdd(null);
+        order.SearchTraderCallBack(Trader(NewCustomer()));
+        Type(order, "gcDetail", 0, "GoodsID", goods);
+        Type(order, "gcDetail", 0, "_Qty", 6m);
+        order.DoSave(null);
+        order.Close();
+
+        Assert.Equal(2m, ConvertEx.ToDecimal(QueryLine<frmQuerySales>("menuQuerySales", goods)["数量"]));
+        Assert.Equal(6m, ConvertEx.ToDecimal(QueryLine<frmQueryOrders>("menuQuerySales", goods)["订货数"]));
+    }
+
+    /// <summary>Ticks the goods and quantity fields of a statistics screen and searches for the goods.</summary>
+    private static DataRow QueryLine<T>(string menuItem, string goods) where T : Form
+    {
+        T form = Open<T>(menuItem);
+        try
+        {
+            foreach (TreeNode group in Find<Library.UserControls.ucSelectFields>(form, "ucSelectFields1").Controls.OfType<TreeView>().First().Nodes)
+                foreach (TreeNode node in group.Nodes)
+                    node.Checked = node.Text == "商品编号" || node.Text == "数量" || node.Text == "订货数";
+            Find<DevExpress.XtraEditors.ComboBoxEdit>(form, "txt_Key").Text = goods;
+            Find<DevExpress.XtraEditors.SimpleButton>(form, "btnQuery").PerformClick();
+            DataTable found = (DataTable)Find<GridControl>(form, "gcSummary").DataSource;
+            return found.Rows.Cast<DataRow>().Single(r => r["商品编号"].ToString() == goods);
+        }
+        finally { form.Close(); }
+    }
+}
