@@ -9,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Business;
 using Common;
+using Library;
 using DataDictionary;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -48,10 +49,12 @@ public class MasterDataTests
             Edit(f, "txtTraderID", id); Edit(f, "txtTraderName", "重复"); Edit(f, "txtMobile", TestEnv.UniqueId("M"));
             f.DoSave(null);
             Assert.True(f.IsAddOrEditMode);
+            Assert.Contains(TestEnv.Messages, m => m.Contains("编号已存在"));
             string other = TestEnv.UniqueId("C");
             Edit(f, "txtTraderID", other); Edit(f, "txtMobile", mobile);
             f.DoSave(null);
             Assert.True(f.IsAddOrEditMode);
+            Assert.Contains(TestEnv.Messages, m => m.Contains("手机号码[" + mobile + "]已存在"));
             Assert.Equal(0, bll.GetDataByKey(other).Rows.Count);
             f.DoCancel(null);
 
@@ -129,9 +132,8 @@ public class MasterDataTests
         {
             f.Show();
             Focus(f, "AccountID", "A01");
-            f.DoViewContent(null);
+            ViewWithHistory(f);
             GridView history = Field<GridView>(f, "gvHistory");
-            WaitFor(() => history.RowCount > 0);
             Assert.True(history.LocateByValue(0, history.Columns.ColumnByFieldName("OrderID"), receipt) >= 0);
 
             f.DoDelete(null);
@@ -148,8 +150,7 @@ public class MasterDataTests
         {
             f.Show();
             Focus(f, "TraderID", customer);
-            f.DoViewContent(null);
-            WaitFor(() => Field<DevExpress.XtraTreeList.TreeList>(f, "tlHistory").Nodes.Count > 0);
+            ViewWithHistory(f);
             OnDialog("PreviewForm", d => { texts.AddRange(((FastReport.PreviewForm)d).Pages.SelectMany(p => p.Texts).Select(t => t.Text)); d.Close(); return true; });
             f.GetType().GetMethod("linkLabelPrintHistory_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, null });
         }
@@ -163,6 +164,7 @@ public class MasterDataTests
         TestEnv.Login();
         bllTrader bll = new bllTrader(TraderType.Customer);
         id = TestEnv.UniqueId("C");
+        bll.GetSummaryData(true);
         bll.CreateDataBinder(null);
         bll.DataBinder.Rows[0]["TraderID"] = id;
         bll.DataBinder.Rows[0]["TraderName"] = "客户" + id;
@@ -194,6 +196,15 @@ public class MasterDataTests
         GridView view = Field<GridView>(f, "gvSummary");
         view.FocusedRowHandle = view.LocateByValue(0, view.Columns.ColumnByFieldName(field), key);
         Assert.True(view.FocusedRowHandle >= 0);
+    }
+
+    /// <summary>Views the focused record and waits until its history has been loaded in the background.</summary>
+    private static void ViewWithHistory(frmBaseDataDictionary f)
+    {
+        System.ComponentModel.BackgroundWorker loader = Field<System.ComponentModel.BackgroundWorker>(f, "bgWorkerLoadHistory");
+        WaitFor(() => !loader.IsBusy);
+        f.DoViewContent(null);
+        WaitFor(() => !loader.IsBusy);
     }
 
     private static void WaitFor(Func<bool> done)

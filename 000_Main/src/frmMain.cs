@@ -29,7 +29,7 @@ namespace Main
             LoadSystemOptions();
 
             Regedit(true);
-            LoadModules(AppDomain.CurrentDomain.BaseDirectory);
+            LoadModules(Path.GetDirectoryName(new Uri(typeof(frmMain).Assembly.CodeBase).LocalPath));
             menuMain.Items.Add(menuWindow);
         }
 
@@ -62,7 +62,7 @@ namespace Main
         }
 
         /// <summary>
-        /// 加载程序目录下各模块的主窗体（frmModuleBase的派生类）。
+        /// 加载程序（Main.exe）目录下各模块的主窗体（frmModuleBase的派生类）。
         /// </summary>
         private void LoadModules(string folder)
         {
@@ -71,7 +71,7 @@ namespace Main
             foreach (string file in Directory.GetFiles(folder, "*.dll").OrderBy(f => f))
             {
                 Assembly asm;
-                try { asm = Assembly.Load(AssemblyName.GetAssemblyName(file)); }
+                try { asm = Assembly.LoadFrom(file); }
                 catch (BadImageFormatException) { continue; }
 
                 if (!asm.GetReferencedAssemblies().Any(a => a.Name == library))

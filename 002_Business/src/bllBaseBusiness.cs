@@ -35,6 +35,23 @@ namespace Business
             return CreateBusinessDAL().UNDOBusiness(summaryRow);
         }
 
+        /// <summary>当前用户能否修改单据：管理员或单据的创建人。</summary>
+        public bool IsOwnerChange(DataRow summaryRow)
+        {
+            return Loginer.CurrentUser.IsAdmin() || ConvertEx.ToString(summaryRow[tb_Business.CreatedBy]) == Loginer.CurrentUser.UserID;
+        }
+
+        /// <summary>保存单据的附件。</summary>
+        public virtual void SaveAttachedFile(DataTable files)
+        {
+            CreateBusinessDAL().SaveAttachedFile(files);
+        }
+
+        /// <summary>修改的单据保存后通知用户（没有消息通道，修改已由WriteLog记入日志）。</summary>
+        public virtual void NotifyUser()
+        {
+        }
+
         /// <summary>写操作日志（主表）。</summary>
         public virtual void WriteLog(DataTable original, DataTable changes, UpdateType updateType)
         {

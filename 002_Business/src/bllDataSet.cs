@@ -79,5 +79,20 @@ namespace Business
         {
             return ((Server.DataAccess.dalDataSet)_DAL).DeleteDB(DBName);
         }
+
+        public bool BackupDB(string DBName, string fileName)
+        {
+            return ((Server.DataAccess.dalDataSet)_DAL).BackupDB(DBName, fileName);
+        }
+
+        public bool RestoreDB(string DBName, string fileName)
+        {
+            return ((Server.DataAccess.dalDataSet)_DAL).RestoreDB(DBName, fileName);
+        }
+
+        public bool ClearData(string DBName)
+        {
+            return ((Server.DataAccess.dalDataSet)_DAL).ClearData(DBName);
+        }
     }
 }

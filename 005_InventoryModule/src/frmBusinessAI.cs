@@ -13,6 +13,7 @@ using Library;
 using DevExpress.XtraEditors;
 using Core.Interfaces;
 using Models;
+using DevExpress.XtraEditors.Repository;
 
 namespace InventoryModule
 {
@@ -29,6 +30,31 @@ namespace InventoryModule
         private void frmBusinessDO_Load(object sender, EventArgs e)
         {
             InitializeForm();
+        }
+
+        protected override void InitializeForm()
+        {
+            _BLL = new bllBusiness(this.Name, 0);
+            _SummaryView = new DevGridView(gvSummary, gvDetail);
+            _ActiveEditor = gcDetail;
+            _DetailGroupControl = panelControl1;
+
+            base.InitializeForm();
+
+            BindingSummarySearchPanel(btnQuery, btnEmpty, txt_DocDateFrom, txt_DocDateTo, txt_DocNo, txt_WarehouseAO, txt_Warehouse, txt_Salesman, gcFindGroup);
+            foreach (RepositoryItemLookUpEdit edit in new RepositoryItemLookUpEdit[] { LookUpEditWarehouseID, LookUpEditWarehouseID_ })
+                DataBinder.BindingLookupEditDataSource(edit, DataDictCache.Cache.Warehouse, "WarehouseName", "WarehouseID");
+            foreach (GridLookUpEdit edit in new GridLookUpEdit[] { txtWarehouse, txtWarehouse_, txt_Warehouse, txt_WarehouseAO })
+                DataBinder.BindingLookupEditDataSource(edit, DataDictCache.Cache.Warehouse, "WarehouseName", "WarehouseID");
+            foreach (RepositoryItemLookUpEdit edit in new RepositoryItemLookUpEdit[] { LookUpEditPerson, LookUpEditAppUser, LookUpEditCreatedBy })
+                DataBinder.BindingLookupEditDataSource(edit, DataDictCache.Cache.MyUser, "UserName", "UserID");
+            foreach (LookUpEdit edit in new LookUpEdit[] { txtSalesman, txtCreatedBy, txtAppUser, txt_Salesman })
+                DataBinder.BindingLookupEditDataSource(edit, DataDictCache.Cache.MyUser, "UserName", "UserID");
+            DataBinder.BindingLookupEditDataSource(LookUpEditFlagApp, DataDictCache.Cache.AppFlag, "FlagState", "AppFlag");
+            DataBinder.BindingLookupEditDataSource(CustomGridLookUpEditGoodsID, DataDictCache.Cache.Goods, "GoodsID", "GoodsID");
+
+            _BLL.GetBusinessByKey("-", true);
+            DoSearchSummary();
         }
 
         private void OnStockCode_Validating(object sender, CancelEventArgs e)
@@ -186,9 +212,9 @@ namespace InventoryModule
 
             // The change log is written only for edits of an existing document, and before the
             // save data is built.
-            if (_UpdateType == UpdateType.Modify) _BLL.WriteLog(); //写入修改日志
+            if (_UpdateType == UpdateType.Modify) _BLL.WriteLog(_UpdateType); //写入修改日志
             DataSet submitData = _BLL.CreateSaveData(_BLL.CurrentBusiness, _UpdateType);
-            SaveResult svResult = _BLL.Save(submitData);
+            SaveResult svResult = _BLL.Update(submitData);
             if (svResult.Success)
             {
                 // Attachments are posted after a successful save, using the number the save
@@ -201,7 +227,7 @@ namespace InventoryModule
                 UpdateSummaryRow(_BLL.DataBindRow); //刷新当前行
 
                 DoBindingSummaryEditor(_BLL.DataBinder);
-                base.DoSave(sender);
+                base.SaveCompleted(sender);
             }
             else
             {
@@ -367,7 +393,7 @@ namespace InventoryModule
                               ConvertEx.ToString(this.txt_Warehouse.EditValue),
                               ConvertEx.ToString(this.txt_Salesman.EditValue),
                               this.txt_DocDateFrom.DateTime,
-                              this.txt_DocDateTo.DateTime);
+                              this.txt_DocDateTo.DateTime, false, null, null);
             base.DoBindingSummaryGrid(summaryList);
             base.ShowSummaryPage(true);
             // Non-empty document numbers that were searched are kept once each in the dropdown for

@@ -38,6 +38,38 @@ namespace InventoryModule
         {
             this.InitializeForm();
         }
+
+        protected override void InitializeForm()
+        {
+            _BLL = new bllBusiness(this.Name, -1);
+            _SummaryView = new DevGridView(gvSummary, gvDetail);
+            _ActiveEditor = gcDetail;
+            _DetailGroupControl = panelControl1;
+
+            base.InitializeForm();
+
+            DevStyle.SetGridControlLayout(gcDetailService, true);
+            DevStyle.SetDetailGridViewLayout(gvDetailService);
+            gcDetailService.EmbeddedNavigator.ButtonClick += new NavigatorButtonClickEventHandler(OnEmbeddedNavigatorButtonClick_Package);
+            gvDetail.CellValueChanged += new CellValueChangedEventHandler(OnCellValueChanged);
+            gvDetailService.CellValueChanged += new CellValueChangedEventHandler(OnCellValueChangedService);
+            colD_GoodsID.ColumnEdit.Validating += new CancelEventHandler(OnStockCode_Validating);
+            colD_GoodsID_.ColumnEdit.Validating += new CancelEventHandler(OnStockCode_Validating_Service);
+
+            BindingSummarySearchPanel(btnQuery, btnEmpty, txt_DocDateFrom, txt_DocDateTo, txt_DocNo, txt_Warehouse, null, null, gcFindGroup);
+            DataBinder.BindingLookupEditDataSource(LookUpEditWarehouse, DataDictCache.Cache.Warehouse, "WarehouseName", "WarehouseID");
+            DataBinder.BindingLookupEditDataSource(txtWarehouse, DataDictCache.Cache.Warehouse, "WarehouseName", "WarehouseID");
+            DataBinder.BindingLookupEditDataSource(txt_Warehouse, DataDictCache.Cache.Warehouse, "WarehouseName", "WarehouseID");
+            DataBinder.BindingLookupEditDataSource(LookUpEditPerson, DataDictCache.Cache.MyUser, "UserName", "UserID");
+            foreach (LookUpEdit edit in new LookUpEdit[] { txtSalesman, txtCreatedBy, txtAppUser })
+                DataBinder.BindingLookupEditDataSource(edit, DataDictCache.Cache.MyUser, "UserName", "UserID");
+            DataBinder.BindingLookupEditDataSource(LookUpEditFlagApp, DataDictCache.Cache.AppFlag, "FlagState", "AppFlag");
+            DataBinder.BindingLookupEditDataSource(CustomGridLookUpEditGoodsID, DataDictCache.Cache.Goods, "GoodsID", "GoodsID");
+            DataBinder.BindingLookupEditDataSource(CustomGridLookUpEditPackage, DataDictCache.Cache.Goods, "GoodsID", "GoodsID");
+
+            _BLL.GetBusinessByKey("-", true);
+            DoSearchSummary();
+        }
         protected override void OnEmbeddedNavigatorButtonClick(object sender, DevExpress.XtraEditors.NavigatorButtonClickEventArgs e)
         {
             try
@@ -96,7 +128,7 @@ namespace InventoryModule
             if (!IsAddOrEditMode) return;
             if (string.IsNullOrEmpty((sender as ButtonEdit).Text)) return;
             string stockCode = (sender as ButtonEdit).EditValue.ToString().Trim();
-            DataTable stockTable = new Business.bllGoods().GetDataByKey(stockCode);
+            DataTable stockTable = new Business.bllGoods("Goods").GetDataByKey(stockCode);
             if (stockTable.Rows.Count > 0)
             {
                 SearchStockCallBack(stockTable.Rows[0]);
@@ -119,7 +151,7 @@ namespace InventoryModule
             if (!IsAddOrEditMode) return;
             if (string.IsNullOrEmpty((sender as ButtonEdit).Text)) return;
             string stockCode = (sender as ButtonEdit).EditValue.ToString().Trim();
-            DataTable stockTable = new Business.bllGoods().GetDataByKey(stockCode);
+            DataTable stockTable = new Business.bllGoods("Goods").GetDataByKey(stockCode);
             if (stockTable.Rows.Count > 0)
             {
                 SearchStockCallBackService(stockTable.Rows[0]);
@@ -353,9 +385,9 @@ namespace InventoryModule
             if (!ValidatingDetailData_Service(_BLL.CurrentBusiness.Tables[tb_BusinessDetail_Package.__TableName])) return;
             // The log is written only for a change to an existing document, before the save data
             // is built.
-            if (_UpdateType == UpdateType.Modify) _BLL.WriteLog();
+            if (_UpdateType == UpdateType.Modify) _BLL.WriteLog(_UpdateType);
             DataSet data = _BLL.CreateSaveData(_BLL.CurrentBusiness, _UpdateType);
-            SaveResult result = _BLL.Save(data);
+            SaveResult result = _BLL.Update(data);
             if (result.Success)
             {
                 // Attachments are posted only after a successful save, because a new document gets
@@ -367,7 +399,7 @@ namespace InventoryModule
                     _BLL.NotifyUser();
                 this.UpdateSummaryRow(_BLL.DataBindRow);
                 this.DoBindingSummaryEditor(_BLL.DataBinder);
-                base.DoSave(sender);
+                base.SaveCompleted(sender);
             }
             else
                 Common.Msg.Warning("保存失败!");
@@ -620,7 +652,7 @@ namespace InventoryModule
                 null,
                 null,
                 txt_DocDateFrom.DateTime,
-                txt_DocDateTo.DateTime
+                txt_DocDateTo.DateTime, false, null, null
                 );
             base.DoBindingSummaryGrid(summaryTable);
             base.ShowSummaryPage(true);

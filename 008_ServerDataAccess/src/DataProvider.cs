@@ -20,7 +20,7 @@ namespace Server.DataAccess
 
         private DataProvider()
         {
-            IniFile ini = new IniFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config.ini"));
+            IniFile ini = new IniFile(SystemConfig.ConfigFile);
             string server = ini.IniReadValue("Database", "Server");
             if (server != "") _Server = server;
             string user = ini.IniReadValue("Database", "User");

@@ -29,8 +29,8 @@ namespace Server.DataAccess
                     foreach (DataColumn col in changes.Columns)
                     {
                         if (!original.Columns.Contains(col.ColumnName) || col.DataType == typeof(byte[])) continue;
-                        string before = ConvertEx.ToString(old[0][col.ColumnName]), after = ConvertEx.ToString(row[col]);
-                        if (before != after) remark.Append(col.ColumnName + ":" + before + "->" + after + ";");
+                        object before = old[0][col.ColumnName], after = row[col];
+                        if (!before.Equals(after)) remark.Append(col.ColumnName + ":" + ConvertEx.ToString(before) + "->" + ConvertEx.ToString(after) + ";");
                     }
                     if (remark.Length == 0) continue;
                 }

@@ -95,6 +95,19 @@ namespace Server.DataAccess
             return result;
         }
 
+        /// <summary>保存单据的附件（tb_AttachFile的新增、修改、删除行）。</summary>
+        public void SaveAttachedFile(DataTable files)
+        {
+            IGenerateSqlCommand generator = new GenerateSqlCmdByTableFields(typeof(tb_AttachFile));
+            List<SqlCommand> commands = new List<SqlCommand>();
+            foreach (DataRow row in files.Rows)
+            {
+                SqlCommand cmd = generator.GetCommand(row);
+                if (cmd != null) commands.Add(cmd);
+            }
+            if (commands.Count > 0) ExecuteInTransaction(_Loginer.DataDBName, commands);
+        }
+
         /// <summary>审核（appFlag="Y"）或反审核（"N"）：sp_Approve返回的信息含"成功"即成功。</summary>
         protected ApproveResult Approve(string orderID, string appFlag)
         {

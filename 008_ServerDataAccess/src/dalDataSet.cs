@@ -63,7 +63,7 @@ namespace Server.DataAccess
         public bool CreateDB(string dbName)
         {
             DataProvider.Instance.ExecuteNoQuery(DBName, new SqlCommand("CREATE DATABASE " + QuoteName(dbName)));
-            string script = File.ReadAllText(Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "db"), "ERPData.sql"));
+            string script = File.ReadAllText(Path.Combine(Path.Combine(Path.GetDirectoryName(typeof(dalDataSet).Assembly.Location), "db"), "ERPData.sql"));
             foreach (string batch in Regex.Split(script, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
                 if (batch.Trim() != "") DataProvider.Instance.ExecuteNoQuery(dbName, new SqlCommand(batch));
             return true;
@@ -72,6 +72,34 @@ namespace Server.DataAccess
         public bool DeleteDB(string dbName)
         {
             DataProvider.Instance.ExecuteNoQuery(DBName, new SqlCommand("DROP DATABASE " + QuoteName(dbName)));
+            return true;
+        }
+
+        /// <summary>备份数据库dbName到文件。</summary>
+        public bool BackupDB(string dbName, string fileName)
+        {
+            DataProvider.Instance.ExecuteNoQuery(DBName, new SqlCommand("BACKUP DATABASE " + QuoteName(dbName) + " TO DISK = N'" + fileName.Replace("'", "''") + "' WITH INIT"));
+            return true;
+        }
+
+        /// <summary>从文件恢复数据库dbName。</summary>
+        public bool RestoreDB(string dbName, string fileName)
+        {
+            SqlConnection.ClearAllPools();
+            DataProvider.Instance.ExecuteNoQuery(DBName, new SqlCommand("RESTORE DATABASE " + QuoteName(dbName) + " FROM DISK = N'" + fileName.Replace("'", "''") + "' WITH REPLACE"));
+            return true;
+        }
+
+        /// <summary>数据清理：删除单据、库存、日志，往来单位、账户、货品的累计值恢复为期初。</summary>
+        public bool ClearData(string dbName)
+        {
+            List<SqlCommand> commands = new List<SqlCommand>();
+            foreach (string table in new[] { "tb_BusinessDetail_Package", "tb_BusinessDetail", "tb_Business", "tb_Account", "tb_Stock", "tb_AttachFile", "tb_Log" })
+                commands.Add(new SqlCommand("DELETE FROM " + table));
+            commands.Add(new SqlCommand("UPDATE tb_Goods SET StockQtyALL=0,StockAmountALL=0,LastUpdateDate=getdate()"));
+            commands.Add(new SqlCommand("UPDATE tb_Trader SET Balance=isnull(History_Balance,0),Integral=isnull(History_Integral,0),TradeAmount=0,TradeTimes=0,LatelyTradeDate=NULL,LastUpdateDate=getdate()"));
+            commands.Add(new SqlCommand("UPDATE tb_MyAccount SET Balance=isnull(History_Balance,0),TradeTimes=isnull(History_TradeTimes,0),LastUpdateDate=getdate()"));
+            ExecuteInTransaction(dbName, commands);
             return true;
         }
 

@@ -24,7 +24,9 @@ namespace Common
     /// </summary>
     public enum ModuleID
     {
+        Account = 1,
         DataDictionary = 3,
+        Inventory = 5,
         Purchase = 6,
         SalesMgr = 7,
         SystemManage = 10

@@ -4,11 +4,11 @@ using System.IO;
 namespace Common
 {
     /// <summary>
-    /// 本机设置，保存在程序目录的Config.ini的[Setting]节。
+    /// 本机设置，保存在程序目录（Common.dll所在目录）的Config.ini的[Setting]节。
     /// </summary>
     public class SystemConfig
     {
-        public static readonly string ConfigFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config.ini");
+        public static readonly string ConfigFile = Path.Combine(Path.GetDirectoryName(typeof(SystemConfig).Assembly.Location), "Config.ini");
 
         private static SystemConfig _CurrentConfig;
         public static SystemConfig CurrentConfig

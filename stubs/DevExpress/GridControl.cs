@@ -288,11 +288,17 @@ namespace DevExpress.XtraGrid
 
         internal GridColumn ColumnAt(int displayIndex) { return displayIndex >= 0 && displayIndex < Display.ColumnCount ? Display.Columns[displayIndex].Tag as GridColumn : null; }
 
-        internal void OnDisplayCurrentCellChanged()
+        /// <summary>The user moved the inner grid's current cell: the view follows; other moves (rebinding) are undone.</summary>
+        internal void OnDisplayCurrentCellChanged(bool byUser)
         {
-            if (_syncing || Display.CurrentCell == null) return;
+            if (_syncing) return;
             ColumnView view = MainView as ColumnView;
             if (view == null) return;
+            if (!byUser || Display.CurrentCell == null)
+            {
+                if (IsHandleCreated) BeginInvoke((Action)(() => SyncFocus(view))); else SyncFocus(view);
+                return;
+            }
             view.SetFocusFromDisplay(Display.CurrentCell.RowIndex, ColumnAt(Display.CurrentCell.ColumnIndex));
             if (view.FocusedRowHandle != Display.CurrentCell.RowIndex) SyncFocus(view);
         }
@@ -527,8 +533,39 @@ namespace DevExpress.XtraGrid
         }
     }
 
+    /// <summary>A DataGridView that knows whether a change comes from the user's mouse or keyboard.</summary>
+    internal class InputDataGridView : DataGridView
+    {
+        private int _userInput;
+        internal bool IsUserInput { get { return _userInput > 0; } }
+
+        internal void AsUser(Action a)
+        {
+            _userInput++;
+            try { a(); }
+            finally { _userInput--; }
+        }
+
+        protected override bool ProcessKeyPreview(ref Message m)
+        {
+            _userInput++;
+            try { return base.ProcessKeyPreview(ref m); }
+            finally { _userInput--; }
+        }
+
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            _userInput++;
+            try { return base.ProcessDialogKey(keyData); }
+            finally { _userInput--; }
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e) { AsUser(() => base.OnMouseDown(e)); }
+        protected override void OnKeyDown(KeyEventArgs e) { AsUser(() => base.OnKeyDown(e)); }
+    }
+
     /// <summary>The DataGridView that draws the main view's rows (virtual mode; it never edits itself).</summary>
-    internal class GridDisplay : DataGridView
+    internal class GridDisplay : InputDataGridView
     {
         private readonly GridControl _grid;
 
@@ -567,7 +604,7 @@ namespace DevExpress.XtraGrid
         protected override void OnCurrentCellChanged(EventArgs e)
         {
             base.OnCurrentCellChanged(e);
-            _grid.OnDisplayCurrentCellChanged();
+            _grid.OnDisplayCurrentCellChanged(IsUserInput);
         }
 
         protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
@@ -610,25 +647,14 @@ namespace DevExpress.XtraGrid
                 view.RaiseKeyDown(e);
                 if (!e.Handled) _grid.RaiseDisplayKeyDown(e);
                 if (e.Handled) return;
-                if ((e.KeyCode == Keys.F2 || e.KeyCode == Keys.Enter) && view.CanEdit(view.FocusedColumn))
+                if (e.KeyCode == Keys.F2 || e.KeyCode == Keys.Enter)
                 {
-                    view.ShowEditor();
+                    if (view.CanEdit(view.FocusedColumn)) view.ShowEditor();
                     e.Handled = true;
                     return;
                 }
             }
             base.OnKeyDown(e);
-        }
-
-        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
-        {
-            GridView view = View;
-            if (view != null && e.KeyCode == Keys.Enter)
-            {
-                OnKeyDown(e);
-                if (e.Handled) return true;
-            }
-            return base.ProcessDataGridViewKey(e);
         }
 
         protected override void OnKeyPress(KeyPressEventArgs e)
@@ -650,7 +676,7 @@ namespace DevExpress.XtraGrid
         {
             if (CurrentCell == null || ColumnCount == 0) return;
             int col = Math.Max(0, Math.Min(ColumnCount - 1, CurrentCell.ColumnIndex + step));
-            try { CurrentCell = this[col, CurrentCell.RowIndex]; }
+            try { AsUser(() => CurrentCell = this[col, CurrentCell.RowIndex]); }
             catch (InvalidOperationException) { }
         }
 

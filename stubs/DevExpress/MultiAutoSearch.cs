@@ -69,8 +69,7 @@ namespace GridLookUpEdit_MultiAutoSearch
         {
             if (!TextBox.Focused || IsReadOnly) return;
             _searching = true;
-            Control content = CreateGridPopup(text.Trim());
-            if (content != null) ShowPopupCore(false);
+            ShowPopupCore(false);
         }
 
         internal override Control CreatePopupContent() { return CreateGridPopup(_searching ? TextBox.Text.Trim() : null); }

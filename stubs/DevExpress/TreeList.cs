@@ -57,7 +57,7 @@ namespace DevExpress.XtraTreeList
         private readonly TreeListColumnCollection _columns;
         private readonly RepositoryItemCollection _repositoryItems = new RepositoryItemCollection();
         private readonly TreeListNodes _nodes;
-        private readonly DataGridView _grid;
+        private readonly XtraGrid.InputDataGridView _grid;
         private readonly List<TreeListNode> _visible = new List<TreeListNode>();
         private object _dataSource;
         private int _unboundLoad, _indicatorWidth = -1, _nextId;
@@ -68,7 +68,7 @@ namespace DevExpress.XtraTreeList
         {
             _columns = new TreeListColumnCollection(this);
             _nodes = new TreeListNodes(this, null);
-            _grid = new DataGridView
+            _grid = new XtraGrid.InputDataGridView
             {
                 Dock = DockStyle.Fill, VirtualMode = true, ReadOnly = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
                 AllowUserToResizeRows = false, MultiSelect = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect,
@@ -79,7 +79,12 @@ namespace DevExpress.XtraTreeList
             _grid.CellValueNeeded += (s, e) => e.Value = CellText(e.RowIndex, e.ColumnIndex);
             _grid.CellBeginEdit += (s, e) => e.Cancel = true;
             _grid.CellMouseClick += OnCellMouseClick;
-            _grid.CurrentCellChanged += (s, e) => { if (!_syncing && _grid.CurrentCell != null) _focused = _visible[_grid.CurrentCell.RowIndex]; };
+            _grid.CurrentCellChanged += (s, e) =>
+            {
+                if (_syncing) return;
+                if (_grid.IsUserInput && _grid.CurrentCell != null && _grid.CurrentCell.RowIndex < _visible.Count) _focused = _visible[_grid.CurrentCell.RowIndex];
+                else if (IsHandleCreated) BeginInvoke((Action)SyncCurrentCell);
+            };
             _grid.RowPostPaint += OnRowPostPaint;
             _grid.MouseDown += (s, e) => OnMouseDown(new MouseEventArgs(e.Button, e.Clicks, e.X + _grid.Left, e.Y + _grid.Top, e.Delta));
             _grid.MouseDoubleClick += (s, e) => OnDoubleClick(new MouseEventArgs(e.Button, e.Clicks, e.X + _grid.Left, e.Y + _grid.Top, e.Delta));
@@ -155,6 +160,7 @@ namespace DevExpress.XtraTreeList
                 }
             }
             if (_columns.Count == 0) PopulateColumnsFromData();
+            _focused = _nodes.Count > 0 ? _nodes[0] : null;
             RefreshDisplay();
         }
 
@@ -252,15 +258,21 @@ namespace DevExpress.XtraTreeList
             _visible.Clear();
             foreach (TreeListNode n in _nodes) AddVisible(n);
             _syncing = true;
-            try
-            {
-                _grid.RowCount = _grid.ColumnCount == 0 ? 0 : _visible.Count;
-                int index = _focused == null ? -1 : _visible.IndexOf(_focused);
-                if (index >= 0) _grid.CurrentCell = _grid[_grid.CurrentCell?.ColumnIndex ?? 0, index];
-            }
+            try { _grid.RowCount = _grid.ColumnCount == 0 ? 0 : _visible.Count; }
             catch (InvalidOperationException) { }
             finally { _syncing = false; }
+            SyncCurrentCell();
             _grid.Invalidate();
+        }
+
+        private void SyncCurrentCell()
+        {
+            int index = _focused == null ? -1 : _visible.IndexOf(_focused);
+            if (index < 0 || _grid.ColumnCount == 0) return;
+            _syncing = true;
+            try { _grid.CurrentCell = _grid[_grid.CurrentCell?.ColumnIndex ?? 0, index]; }
+            catch (InvalidOperationException) { }
+            finally { _syncing = false; }
         }
 
         private void AddVisible(TreeListNode node)
