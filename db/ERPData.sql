@@ -433,6 +433,27 @@ BEGIN
 
         UPDATE tb_Goods SET StockAmountALL = round(isnull(StockQtyALL, 0) * isnull(AvgInPrice, isnull(PurchasePrice, 0)), 2)
         WHERE GoodsID IN (SELECT d.GoodsID FROM tb_BusinessDetail d WHERE d.OrderID = @OrderID)
+
+        IF @Prefix = 'AS'
+        BEGIN
+            INSERT INTO tb_Stock (GoodsID, BatchNo, WarehouseID, Qty, LastUpdateDate)
+            SELECT DISTINCT p.GoodsID, '', @WarehouseID, 0, @Now
+            FROM tb_BusinessDetail_Package p INNER JOIN tb_Goods g ON g.GoodsID = p.GoodsID
+            WHERE p.OrderID = @OrderID AND isnull(g.AttributeCodes, 'Goods') LIKE '%Goods%'
+              AND NOT EXISTS (SELECT 1 FROM tb_Stock s WHERE s.GoodsID = p.GoodsID AND s.BatchNo = '' AND s.WarehouseID = @WarehouseID)
+
+            UPDATE tb_Stock SET Qty = Qty - @Factor * (SELECT SUM(isnull(p.Qty, 0)) FROM tb_BusinessDetail_Package p
+                                  WHERE p.OrderID = @OrderID AND p.GoodsID = tb_Stock.GoodsID), LastUpdateDate = @Now
+            WHERE BatchNo = '' AND WarehouseID = @WarehouseID
+              AND EXISTS (SELECT 1 FROM tb_BusinessDetail_Package p WHERE p.OrderID = @OrderID AND p.GoodsID = tb_Stock.GoodsID)
+
+            UPDATE tb_Goods SET StockQtyALL = isnull((SELECT SUM(s.Qty) FROM tb_Stock s WHERE s.GoodsID = tb_Goods.GoodsID), 0),
+                   LastUpdateDate = @Now
+            WHERE GoodsID IN (SELECT p.GoodsID FROM tb_BusinessDetail_Package p WHERE p.OrderID = @OrderID)
+
+            UPDATE tb_Goods SET StockAmountALL = round(isnull(StockQtyALL, 0) * isnull(AvgInPrice, isnull(PurchasePrice, 0)), 2)
+            WHERE GoodsID IN (SELECT p.GoodsID FROM tb_BusinessDetail_Package p WHERE p.OrderID = @OrderID)
+        END
     END
 
     IF @IsAddStock <> 0 AND @Prefix NOT IN ('AO', 'AI', 'AS', 'IA', 'CS')
@@ -605,6 +626,10 @@ BEGIN
         SELECT isnull(b.TraderID, ''), d.GoodsID, isnull(d.BatchNo, ''), 'AI', CONVERT(varchar, b.HappenDay, 112), isnull(d.Qty, 0)
         FROM tb_BusinessDetail d INNER JOIN tb_Business b ON d.OrderID = b.OrderID
         WHERE b.AppFlag = 'Y' AND SUBSTRING(b.OrderID, 1, 2) = 'AO'
+        UNION ALL
+        SELECT isnull(b.WarehouseID, ''), p.GoodsID, '', 'AS', CONVERT(varchar, b.HappenDay, 112), -b.IsAddStock * isnull(p.Qty, 0)
+        FROM tb_BusinessDetail_Package p INNER JOIN tb_Business b ON p.OrderID = b.OrderID
+        WHERE b.AppFlag = 'Y' AND SUBSTRING(b.OrderID, 1, 2) = 'AS'
     ) m
     LEFT JOIN tb_Goods g ON m.GoodsID = g.GoodsID
     WHERE (@goodsid = '' OR m.GoodsID LIKE '%' + @goodsid + '%' OR g.GoodsName LIKE '%' + @goodsid + '%')
@@ -672,6 +697,13 @@ BEGIN
     WHERE d.GoodsID = @GoodsID AND b.AppFlag = 'Y' AND SUBSTRING(b.OrderID, 1, 2) = 'AO'
       AND CONVERT(varchar, b.HappenDay, 112) >= @From AND CONVERT(varchar, b.HappenDay, 112) <= @To
       AND (@Warehouses = '' OR CHARINDEX(',' + b.TraderID + ',', ',' + @Warehouses + ',') > 0)
+    UNION ALL
+    SELECT b.OrderID, b.HappenDay, 'AS', 'AS', b.TraderID, b.WarehouseID, '', -b.IsAddStock * isnull(p.Qty, 0), p.Price,
+           -b.IsAddStock * isnull(p.Amount, 0), b.CreatedBy
+    FROM tb_BusinessDetail_Package p INNER JOIN tb_Business b ON p.OrderID = b.OrderID
+    WHERE p.GoodsID = @GoodsID AND b.AppFlag = 'Y' AND SUBSTRING(b.OrderID, 1, 2) = 'AS'
+      AND CONVERT(varchar, b.HappenDay, 112) >= @From AND CONVERT(varchar, b.HappenDay, 112) <= @To
+      AND (@Warehouses = '' OR CHARINDEX(',' + b.WarehouseID + ',', ',' + @Warehouses + ',') > 0)
 END
 GO
 CREATE PROCEDURE sp_StatementByOrder

@@ -52,7 +52,8 @@ public class PurchaseTests
         T form = Open<T>(menuItem);
         try
         {
-            foreach (TreeNode group in SalesTests.Find<Library.UserControls.ucSelectFields>(form, "ucSelectFields1").Controls.OfType<TreeView>().First().Nodes)
+            Control fields = SalesTests.Find<DevExpress.XtraEditors.PopupContainerEdit>(form, "popupContainerEdit1").Properties.PopupControl;
+            foreach (TreeNode group in fields.Controls[0].Controls.OfType<TreeView>().First().Nodes)
                 foreach (TreeNode node in group.Nodes)
                     node.Checked = node.Text == "商品编号" || node.Text == qtyField;
             SalesTests.Find<DevExpress.XtraEditors.ComboBoxEdit>(form, "txt_Key").Text = goods;
@@ -105,7 +106,7 @@ public class PurchaseTests
             SalesTests.Type(form, "gcDetail", 0, "_Qty", 4m);
             form.DoSave(null);
             Assert.StartsWith("PO", SalesTests.Saved(form)[tb_Business.OrderID].ToString());
-            SalesTests.WhenShown<Form>(d => { if (d.GetType().Name == "frmPayment") ((IButtonControl)d.AcceptButton).PerformClick(); }, () => form.DoPayment(null));
+            SalesTests.WhenShown<frmPayment>(d => ((IButtonControl)d.AcceptButton).PerformClick(), () => form.DoPayment(null));
             Assert.Equal(40m, ConvertEx.ToDecimal(SalesTests.Saved(form)[tb_Business.Amount_Payment]));
             Assert.Equal(-40m, Balance(supplier));
         }

@@ -226,7 +226,7 @@ public class SalesTests
             Type(form, "gcDetail", 0, "_Qty", 4m);
             form.DoSave(null);
             Assert.Equal(40m, ConvertEx.ToDecimal(Saved(form)[tb_Business._Amount]));
-            WhenShown<Form>(d => { if (d.GetType().Name == "frmPayment") ClickOk(d); }, () => form.DoPayment(null));
+            WhenShown<frmPayment>(ClickOk, () => form.DoPayment(null));
             Assert.Equal(40m, ConvertEx.ToDecimal(Saved(form)[tb_Business.Amount_Payment]));
         }
         finally { form.Close(); }
@@ -263,7 +263,7 @@ public class SalesTests
             WhenShown<frmMoLing>(d => { Find<DevExpress.XtraEditors.TextEdit>(d, "txtNewMoney").EditValue = 25m; ClickOk(d); },
                 () => typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) }));
-            WhenShown<Form>(d => { if (d.GetType().Name == "frmPayment") ClickOk(d); }, () => form.DoSave(null));
+            WhenShown<frmPayment>(ClickOk, () => form.DoSave(null));
             DataRow order = Saved(form);
             Assert.StartsWith("PS", order[tb_Business.OrderID].ToString());
             Assert.Equal(25m, ConvertEx.ToDecimal(order[tb_Business.Amount]));
@@ -295,7 +295,8 @@ public class SalesTests
         T form = Open<T>(menuItem);
         try
         {
-            foreach (TreeNode group in Find<Library.UserControls.ucSelectFields>(form, "ucSelectFields1").Controls.OfType<TreeView>().First().Nodes)
+            Control fields = Find<DevExpress.XtraEditors.PopupContainerEdit>(form, "popupContainerEdit1").Properties.PopupControl;
+            foreach (TreeNode group in fields.Controls.Find("ucSelectFields1", true)[0].Controls.OfType<TreeView>().First().Nodes)
                 foreach (TreeNode node in group.Nodes)
                     node.Checked = node.Text == "商品编号" || node.Text == "数量" || node.Text == "订货数";
             Find<DevExpress.XtraEditors.ComboBoxEdit>(form, "txt_Key").Text = goods;

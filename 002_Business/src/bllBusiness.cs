@@ -151,6 +151,7 @@ namespace Business
             // Details are added as a copy, because a DataTable can belong to only one DataSet.
             DataTable detailTable = currentBusiness.Tables[Models.tb_BusinessDetail.__TableName].Copy();
             dataSet.Tables.Add(detailTable);
+            if (currentBusiness.Tables.Contains(Models.tb_BusinessDetail_Package.__TableName)) dataSet.Tables.Add(currentBusiness.Tables[Models.tb_BusinessDetail_Package.__TableName].Copy());
 
             return dataSet;
         }

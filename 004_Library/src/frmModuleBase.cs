@@ -32,11 +32,6 @@ namespace Library
             get { return _ModuleID; }
         }
 
-        public string ModuleName
-        {
-            get { return _ModuleName; }
-        }
-
         /// <summary>模块的菜单。</summary>
         public virtual MenuStrip GetModuleMenu()
         {

@@ -58,7 +58,7 @@ namespace Library
         /// <summary>报表文件的位置：程序目录\Report\文件名。</summary>
         public static string ReportFileName(string reportFile)
         {
-            return Path.Combine(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Report"), reportFile);
+            return Path.Combine(Path.Combine(Path.GetDirectoryName(typeof(frmPreview).Assembly.Location), "Report"), reportFile);
         }
 
         internal static void Run(DataSet data, string reportFile, string title, int mode, Form owner)

@@ -34,6 +34,7 @@ namespace Server.DataAccess
             Type tableType = null;
             if (tableName == tb_Business.__TableName) tableType = typeof(tb_Business);
             if (tableName == tb_BusinessDetail.__TableName) tableType = typeof(tb_BusinessDetail);
+            if (tableName == tb_BusinessDetail_Package.__TableName) tableType = typeof(tb_BusinessDetail_Package);
             if (tableType == null) throw new Exception(tableName + "表没有ORM模型！");
 
             return new GenerateSqlCmdByTableFields(tableType);
@@ -124,15 +125,19 @@ namespace Server.DataAccess
             string sqlString2 = " SELECT A.*,(case when B.TagPrice is null or B.TagPrice<=0  then 1 else cast(round(Price/B.TagPrice,2) as decimal(18, 2)) end) as Discount,B.GoodsName,B.Barcode,B.Brand,B.TagPrice,B.MemberPrice,B.WholeSalePrice,B.PurchasePrice,(isnull(B.TagPrice,0) * A.Qty) as TagAmount,B.Specifications,B.Unit,B.Unit_Extend,B.Unit_Extend_Weight,B.Unit_Rate,B.Unit_Area,B.Color,B.AttributeCodes,B.MadeIn "
                          + "FROM tb_BusinessDetail A LEFT JOIN tb_Goods B ON A.GoodsID=B.GoodsID "
                          + "          where [OrderID]=@DocNo2 ORDER BY Queue ";
+            string sqlString3 = " SELECT A.*,B.GoodsName,B.Specifications,B.Unit,B.Color FROM tb_BusinessDetail_Package A LEFT JOIN tb_Goods B ON A.GoodsID=B.GoodsID where A.OrderID=@DocNo1 ORDER BY Queue "
+                         + " SELECT * FROM tb_AttachFile where DocID=@DocNo1 ";
 
            
-            SqlCommandBase sqlCmd = SqlBuilder.BuildSqlCommandBase(sqlString1+sqlString2);
+            SqlCommandBase sqlCmd = SqlBuilder.BuildSqlCommandBase(sqlString1+sqlString2+sqlString3);
             sqlCmd.AddParam("@DocNo1", SqlDbType.VarChar, orderID.Trim());
             sqlCmd.AddParam("@DocNo2", SqlDbType.VarChar, orderID.Trim());
 
             DataSet ds = DataProvider.Instance.GetDataSet(_Loginer.DataDBName, sqlCmd.SqlCommand);
             ds.Tables[0].TableName = tb_Business.__TableName;
             ds.Tables[1].TableName = tb_BusinessDetail.__TableName;
+            ds.Tables[2].TableName = tb_BusinessDetail_Package.__TableName;
+            ds.Tables[3].TableName = tb_AttachFile.__TableName;
             return ds;
         }
         #endregion
@@ -230,8 +235,9 @@ namespace Server.DataAccess
             string sqlString2 = "delete [tb_BusinessDetail] where [OrderID]=@DocNo2 ";
             string sqlString3 = "insert into tb_Log(GUID,LogUser,LogDate,LogType,TableName,KeyFieldName,KeyFieldValue,IsMaster,Remark ) "
                           + " VALUES (@GUID,@UserID,GETDATE(),'Delete',@TableName,@KeyFieldName,@KeyFieldValue,'Y',@Remark) ";
+            string sqlString4 = "delete [tb_BusinessDetail_Package] where [OrderID]=@DocNo2 ";
 
-            SqlCommandBase sqlCmd = SqlBuilder.BuildSqlCommandBase(sqlString1+sqlString2+sqlString3);
+            SqlCommandBase sqlCmd = SqlBuilder.BuildSqlCommandBase(sqlString1+sqlString2+sqlString3+sqlString4);
 
             sqlCmd.AddParam("@DocNo1", SqlDbType.VarChar, keyValue.Trim());
             sqlCmd.AddParam("@DocNo2", SqlDbType.VarChar, keyValue.Trim());

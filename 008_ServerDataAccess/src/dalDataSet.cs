@@ -78,7 +78,9 @@ namespace Server.DataAccess
         /// <summary>备份数据库dbName到文件。</summary>
         public bool BackupDB(string dbName, string fileName)
         {
-            DataProvider.Instance.ExecuteNoQuery(DBName, new SqlCommand("BACKUP DATABASE " + QuoteName(dbName) + " TO DISK = N'" + fileName.Replace("'", "''") + "' WITH INIT"));
+            SqlCommand cmd = new SqlCommand("BACKUP DATABASE " + QuoteName(dbName) + " TO DISK = @File WITH INIT");
+            SqlBuilder.AddParam(cmd, "@File", SqlDbType.NVarChar, fileName);
+            DataProvider.Instance.ExecuteNoQuery(DBName, cmd);
             return true;
         }
 
@@ -86,7 +88,9 @@ namespace Server.DataAccess
         public bool RestoreDB(string dbName, string fileName)
         {
             SqlConnection.ClearAllPools();
-            DataProvider.Instance.ExecuteNoQuery(DBName, new SqlCommand("RESTORE DATABASE " + QuoteName(dbName) + " FROM DISK = N'" + fileName.Replace("'", "''") + "' WITH REPLACE"));
+            SqlCommand cmd = new SqlCommand("RESTORE DATABASE " + QuoteName(dbName) + " FROM DISK = @File WITH REPLACE");
+            SqlBuilder.AddParam(cmd, "@File", SqlDbType.NVarChar, fileName);
+            DataProvider.Instance.ExecuteNoQuery(DBName, cmd);
             return true;
         }
 

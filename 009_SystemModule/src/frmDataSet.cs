@@ -89,17 +89,12 @@ namespace SystemModule
             if (_UpdateType == UpdateType.Add) ((bllDataSet)_BLL).DeleteDB(dbName);
         }
 
-        /// <summary>删除账套及其数据库（当前登录的账套不能删除）。</summary>
+        /// <summary>删除账套及其数据库。</summary>
         public override void DoDelete(IButtonInfo sender)
         {
             AssertFocusedRow();
             string key = GetSummaryFieldValue(tb_DataSet.DataSetID);
             string dbName = GetSummaryFieldValue(tb_DataSet.DBName);
-            if (key == Loginer.CurrentUser.DataSetID)
-            {
-                Msg.Warning("不能删除当前登录的账套!");
-                return;
-            }
             base.DoDelete(sender);
             if (!_BLL.CheckNoExists(key) && dbName != "") ((bllDataSet)_BLL).DeleteDB(dbName);
         }

@@ -76,7 +76,6 @@ namespace SystemModule
         {
             SetDetailEditorsAccessable(_DetailGroupControl, IsAddOrEditMode);
             SetControlAccessable(_KeyEditor, currentState == UpdateType.Add);
-            SetControlAccessable(chkFlagAdmin, IsAddOrEditMode && Loginer.CurrentUser.IsAdmin());
             ucWarehouses.Enabled = ucAccounts.Enabled = IsAddOrEditMode;
             gcSummary.Enabled = !IsAddOrEditMode;
         }
@@ -172,11 +171,6 @@ namespace SystemModule
         {
             AssertFocusedRow();
             string userID = GetSummaryFieldValue(tb_MyUser.UserID);
-            if (userID == Loginer.CurrentUser.UserID)
-            {
-                Msg.Warning("不能删除当前登录的用户!");
-                return;
-            }
             if (!Msg.AskQuestion("真的要删除用户" + userID + "吗?")) return;
             if (_BLL.DeleteUserByKey(userID))
             {
@@ -201,11 +195,6 @@ namespace SystemModule
         {
             AssertFocusedRow();
             string userID = GetSummaryFieldValue(tb_MyUser.UserID);
-            if (locked && userID == Loginer.CurrentUser.UserID)
-            {
-                Msg.Warning("不能锁定当前登录的用户!");
-                return;
-            }
             if (!(locked ? _BLL.LockUserByKey(userID) : _BLL.CleanLockUserByKey(userID))) return;
             DataRow row = _SummaryView.GetDataRow(_SummaryView.FocusedRowHandle);
             row[tb_MyUser.IsLocked] = locked ? "Y" : "N";

@@ -331,12 +331,12 @@ sealed partial class Session
     }
 
     // ---- BACKUP / RESTORE with PostgreSQL's own tools -----------------------------------------
-    string DiskPath(List<Tok> t)
+    string DiskPath(List<Tok> t, Frame f)
     {
         int i = t.FindIndex(x => x.Is("DISK"));
         if (i < 0 || i + 2 >= t.Count) throw new SqlError(102, "Incorrect syntax: DISK = 'file' expected.");
         int e = i + 2; while (e < t.Count && !t[e].Is("WITH")) e++;
-        string p = Convert.ToString(Eval(t, i + 2, e, new Frame())).Replace('\\', '/');
+        string p = Convert.ToString(Eval(t, i + 2, e, f)).Replace('\\', '/');
         if (p.Length > 1 && p[1] == ':') p = p.Substring(2);
         return Path.GetFullPath(p);
     }
@@ -355,10 +355,10 @@ sealed partial class Session
         return output;
     }
 
-    void Backup(List<Tok> t)
+    void Backup(List<Tok> t, Frame f)
     {
         if (!t[1].Is("DATABASE")) throw new SqlError(102, "Only BACKUP DATABASE is supported by the stand-in.");
-        string db = t[2].T, path = DiskPath(t);
+        string db = t[2].T, path = DiskPath(t, f);
         if (!Catalog.SchemaExists(pg, db)) throw new SqlError(911, $"Database '{db}' does not exist. Make sure that the name is entered correctly.");
         Directory.CreateDirectory(Path.GetDirectoryName(path));
         var b = new NpgsqlConnectionStringBuilder(Catalog.PgConn);
@@ -366,11 +366,11 @@ sealed partial class Session
         W?.Message(false, 3014, $"BACKUP DATABASE successfully processed ({db}).", 0, null);
     }
 
-    void Restore(List<Tok> t)
+    void Restore(List<Tok> t, Frame f)
     {
         if (!t[1].Is("DATABASE")) throw new SqlError(102, "Only RESTORE DATABASE is supported by the stand-in.");
         if (tx != null) throw new SqlError(3021, "Cannot perform a restore operation inside a user transaction.");
-        string db = t[2].T, target = db.ToLowerInvariant(), path = DiskPath(t);
+        string db = t[2].T, target = db.ToLowerInvariant(), path = DiskPath(t, f);
         if (!File.Exists(path)) throw new SqlError(3201, $"Cannot open backup device '{path}'. Operating system error 2(The system cannot find the file specified.).");
         var m = System.Text.RegularExpressions.Regex.Match(Tool("pg_restore", "-l", path), @"^\d+; \d+ \d+ SCHEMA - (\S+) ", System.Text.RegularExpressions.RegexOptions.Multiline);
         if (!m.Success) throw new SqlError(3241, "The media family on the device is incorrectly formed.");

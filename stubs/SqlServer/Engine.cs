@@ -158,8 +158,8 @@ sealed partial class Session
                     if (a.Count < 2) throw f.Caught ?? new SqlError(10704, "THROW without arguments is only allowed in a CATCH block.");
                     throw new SqlError(Convert.ToInt32(Eval(t, a[0].a, a[0].b, f)), Convert.ToString(Eval(t, a[1].a, a[1].b, f)));
                 }
-            case "BACKUP": Backup(t); break;
-            case "RESTORE": Restore(t); break;
+            case "BACKUP": Backup(t, f); break;
+            case "RESTORE": Restore(t, f); break;
             default:
                 if (t[0].IsName && !Translator.IsKeyword(t[0])) { ExecStmt(t, 0, f); break; }
                 throw new SqlError(102, $"Incorrect syntax near '{t[0].T}' (not supported by the stand-in).");

@@ -1,1 +1,0 @@
-namespace Business.Printing { internal static class TmpNs { } }
