@@ -31,7 +31,7 @@ public class SalesTests
         return (T)MdiTools.OpenChildForm(null, typeof(T), MenuItem(_Menu.Items, menuItem), null);
     }
 
-    private static ToolStripMenuItem MenuItem(ToolStripItemCollection items, string name)
+    internal static ToolStripMenuItem MenuItem(ToolStripItemCollection items, string name)
     {
         foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>())
         {
@@ -41,13 +41,13 @@ public class SalesTests
         return null;
     }
 
-    private static T Find<T>(Control form, string name) where T : Control
+    internal static T Find<T>(Control form, string name) where T : Control
     {
         return (T)form.Controls.Find(name, true)[0];
     }
 
     /// <summary>Types a value into a detail cell: focus the cell, open its editor, type, leave it.</summary>
-    private static void Type(Form form, string grid, int row, string field, object value)
+    internal static void Type(Form form, string grid, int row, string field, object value)
     {
         GridView view = (GridView)Find<GridControl>(form, grid).MainView;
         view.FocusedRowHandle = row;
@@ -58,7 +58,7 @@ public class SalesTests
     }
 
     /// <summary>Runs action; a dialog of type TDialog shown meanwhile is handed to onShown.</summary>
-    private static void WhenShown<TDialog>(Action<TDialog> onShown, Action action) where TDialog : Form
+    internal static void WhenShown<TDialog>(Action<TDialog> onShown, Action action) where TDialog : Form
     {
         Timer timer = new Timer { Interval = 200 };
         timer.Tick += delegate
@@ -73,9 +73,11 @@ public class SalesTests
         finally { timer.Dispose(); }
     }
 
-    private static void ClickOk(Form dialog)
+    /// <summary>Presses OK; a dialog that refuses it is closed, so the test fails instead of hanging.</summary>
+    internal static void ClickOk(Form dialog)
     {
         ((IButtonControl)dialog.AcceptButton).PerformClick();
+        if (dialog.Visible) dialog.Close();
     }
 
     private static string NewCustomer()
@@ -84,7 +86,7 @@ public class SalesTests
     }
 
     /// <summary>A new goods (tag price 10), optionally with stock in the seeded warehouse W01.</summary>
-    private static string NewGoods(decimal stock)
+    internal static string NewGoods(decimal stock)
     {
         string goods = FrameworkMasterDataTests.AddGoods();
         if (stock > 0)
@@ -110,12 +112,12 @@ public class SalesTests
         return new bllTrader(TraderType.Customer).GetDataByKey(traderID).Rows[0];
     }
 
-    private static decimal Stock(string goods)
+    internal static decimal Stock(string goods)
     {
         return ConvertEx.ToDecimal(new bllBusiness("frmQueryStock", 0).QueryBySql("select sum(Qty) from tb_Stock where GoodsID='" + goods + "'").Rows[0][0]);
     }
 
-    private static DataRow Saved(Form form)
+    internal static DataRow Saved(Form form)
     {
         return new bllBusiness("", 0).GetBusinessByKey(Find<Label>(form, "labOrderID").Text, false).Tables[tb_Business.__TableName].Rows[0];
     }

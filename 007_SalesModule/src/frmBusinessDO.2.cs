@@ -204,7 +204,7 @@ namespace SalesModule
         }
 
         #region try
-        private void txtCustomer_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        protected virtual void txtCustomer_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             Library.frmSearchTrader.Execute("", ConvertEx.ToString(_BLL.DataBindRow[tb_Business.TraderID]), "CUS", new SearchTraderCallBack(SearchTraderCallBack));
         }
@@ -265,7 +265,7 @@ namespace SalesModule
             NPOIExcelHelper.DataSetToExcel(ds, this.gvSummary, this.gvDetail);
         }
 
-        private void txtCustomer_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        protected virtual void txtCustomer_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
             // Only acts in add or edit mode, and only when the value has changed.
             if (!IsAddOrEditMode) return;

@@ -194,7 +194,7 @@ namespace SalesModule
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void txtConnectedID_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        protected virtual void txtConnectedID_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             frmSelectBusinessDetail.Execute(sender as DevExpress.XtraEditors.ButtonEdit, new BusinessDetailCallBack(BusinessDetailCallBack), "frmBusinessSO");
         }

@@ -644,7 +644,7 @@ namespace SalesModule
                 }
             }
         }
-        private void txtCustomer_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
+        protected virtual void txtCustomer_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
             // The search is limited to CUS traders and starts from the current trader ID.
             frmSearchTrader.Execute("", ConvertEx.ToString(_BLL.DataBindRow[tb_Business.TraderID]), "CUS", SearchTraderCallBack);
