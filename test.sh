@@ -8,7 +8,7 @@ dotnet build ERP.slnx -v q -nologo 2>&1 | grep -E "error|Warn.*MSB|Build succeed
 if [ ! -f bin/Tests.dll ]; then echo "0 passed, 0 failed"; exit 0; fi
 runner=$(ls "$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 mkdir -p run
-xvfb-run -a mono --debug "$runner" bin/Tests.dll -noshadow -parallel none -xml run/results.xml "$@"
+timeout 1800 xvfb-run -a mono --debug "$runner" bin/Tests.dll -noshadow -parallel none -xml run/results.xml "$@"
 python3 - <<'PY'
 import xml.etree.ElementTree as E, sys
 r = E.parse('run/results.xml').getroot().findall('.//assembly')
