@@ -407,12 +407,20 @@ namespace DevExpress.XtraEditors
                 Popup = new PopupForm();
                 Popup.VisibleChanged += (s, e) => { if (!Popup.Visible) OnPopupClosed(); };
                 Leave += (s, e) => ClosePopup();
+                TextBox.LostFocus += (s, e) => BeginInvoke((Action)(() => { if (!ContainsFocus && Popup != null && !Popup.ContainsFocus) ClosePopup(); }));
+                Form form = FindForm();
+                if (form != null) { form.Deactivate += (s, e) => ClosePopupIfUnfocused(); form.VisibleChanged += (s, e) => ClosePopupIfUnfocused(); }
             }
             Size size = content.Size;
             Popup.SetContent(content);
             Popup.ShowBelow(this, focusContent, size);
             if (focusContent) content.Focus();
             else TextBox.Focus();
+        }
+
+        private void ClosePopupIfUnfocused()
+        {
+            if (IsHandleCreated) BeginInvoke((Action)(() => { if (Popup != null && !Popup.ContainsFocus && (FindForm() == null || !FindForm().Visible || Form.ActiveForm != Popup)) ClosePopup(); }));
         }
 
         internal virtual Control CreatePopupContent() { return null; }

@@ -423,12 +423,7 @@ namespace DevExpress.XtraGrid
             DataTable table = _editView.Table;
             try
             {
-                if (_editColumn.IsBound(table))
-                {
-                    Type type = table.Columns[_editColumn.FieldName].DataType;
-                    if (value == null || value is string && ((string)value).Trim().Length == 0 && type != typeof(string)) value = DBNull.Value;
-                    else if (value != DBNull.Value && !type.IsInstanceOfType(value)) value = Convert.ChangeType(value is string ? ((string)value).Trim() : value, type);
-                }
+                if (_editColumn.IsBound(table)) value = ColumnView.ToColumnType(table.Columns[_editColumn.FieldName], value);
                 if (RepositoryItemLookUpEditBase.SameValue(value, current) && (value == null) == (current == null) || (value == null || value == DBNull.Value) && (current == null || current == DBNull.Value)) return true;
                 _editView.SetRowCellValue(row, _editColumn, value);
                 return true;

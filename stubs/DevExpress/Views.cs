@@ -226,6 +226,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (column.IsBound(rv.Row.Table))
             {
                 if (rv.Row.RowState == DataRowState.Deleted || rv.Row.RowState == DataRowState.Detached) return;
+                value = ToColumnType(rv.Row.Table.Columns[column.FieldName], value);
                 rv.Row[column.FieldName] = value;
             }
             else
@@ -246,8 +247,18 @@ namespace DevExpress.XtraGrid.Views.Base
             if (column != null) { SetRowCellValue(rowHandle, column, value); return; }
             DataRowView rv = GetRowView(rowHandle);
             if (rv == null || !rv.Row.Table.Columns.Contains(fieldName)) return;
-            rv.Row[fieldName] = value ?? DBNull.Value;
+            rv.Row[fieldName] = ToColumnType(rv.Row.Table.Columns[fieldName], value);
             _modifiedRow = rv.Row;
+        }
+
+        /// <summary>Converts a value for a table column: null or blank text is DBNull for non-text columns, text becomes the column's type.</summary>
+        internal static object ToColumnType(DataColumn column, object value)
+        {
+            if (value == null || value == DBNull.Value) return DBNull.Value;
+            Type type = column.DataType;
+            if (type.IsInstanceOfType(value)) return value;
+            if (value is string && ((string)value).Trim().Length == 0) return type == typeof(string) ? value : DBNull.Value;
+            return Convert.ChangeType(value is string ? ((string)value).Trim() : value, type);
         }
 
         public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(_focused, column, value); }
