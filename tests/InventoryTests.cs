@@ -1,5 +1,5 @@
 // Inventory tests: the inventory screens opened from frmInventoryMain's menu items the way MdiTools opens
-// them (behind the licence gate), driven through their own code as a user drives them.
+// them, driven through their own code as a user drives them.
 using System;
 using System.Data;
 using System.Linq;

@@ -91,8 +91,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             return e.Info.DisplayText;
         }
 
-        internal void RaiseCustomDrawColumnHeader(GridColumn column) { CustomDrawColumnHeader?.Invoke(this, new ColumnHeaderCustomDrawEventArgs(column)); }
-
         /// <summary>What is under a point given in GridControl client coordinates.</summary>
         public GridHitInfo CalcHitInfo(Point pt) { return GridControl == null || GridControl.MainView != this ? new GridHitInfo() : GridControl.CalcHitInfo(pt); }
         public GridHitInfo CalcHitInfo(int x, int y) { return CalcHitInfo(new Point(x, y)); }

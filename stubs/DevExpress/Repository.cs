@@ -97,7 +97,6 @@ namespace DevExpress.XtraEditors.Repository
         public event ButtonPressedEventHandler ButtonClick;
 
         internal void RaiseButtonClick(object sender, EditorButton button) { ButtonClick?.Invoke(sender, new ButtonPressedEventArgs(button)); }
-        internal bool HasButtonClickHandlers { get { return ButtonClick != null; } }
         internal override BaseEdit CreateEditor() { return new ButtonEdit(); }
     }
 

@@ -195,8 +195,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return GridControl.InvalidRowHandle;
         }
 
-        public DataRow GetFocusedDataRow() { return GetDataRow(_focused); }
-
         public object GetRowCellValue(int rowHandle, GridColumn column)
         {
             DataRowView rv = GetRowView(rowHandle);
@@ -322,15 +320,6 @@ namespace DevExpress.XtraGrid.Views.Base
             rv.Delete();
         }
 
-        public void AddNewRow()
-        {
-            if (_list == null) return;
-            if (!LeaveRow()) return;
-            DataRowView rv = _list.AddNew();
-            rv.EndEdit();
-            FocusedRowHandle = RowCount - 1;
-        }
-
         public void RefreshRow(int rowHandle) { GridControl?.OnViewDataChanged(this); }
         public void UpdateTotalSummary() { GridControl?.OnViewDataChanged(this); }
 
@@ -374,7 +363,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return false;
         }
 
-        internal void MarkModified(DataRow row) { _modifiedRow = row; }
         #endregion
 
         #region editing
