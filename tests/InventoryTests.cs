@@ -13,6 +13,7 @@ using InventoryModule;
 using Library;
 using Models;
 using Xunit;
+using static TestEnv;
 
 public class InventoryTests
 {
@@ -28,26 +29,10 @@ public class InventoryTests
     private static T Open<T>(string menuItem) where T : Form
     {
         if (_Menu == null) _Menu = new frmInventoryMain().GetModuleMenu();
-        ToolStripMenuItem item = _Menu.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()
-            .Concat(m.DropDownItems.OfType<ToolStripMenuItem>().SelectMany(s => s.DropDownItems.OfType<ToolStripMenuItem>()))).First(m => m.Name == menuItem);
-        return (T)MdiTools.OpenChildForm(null, typeof(T), item, null);
+        return (T)MdiTools.OpenChildForm(null, typeof(T), MenuItem(_Menu.Items, menuItem), null);
     }
 
-    private static T Find<T>(Control form, string name) where T : Control
-    {
-        return (T)form.Controls.Find(name, true)[0];
-    }
 
-    /// <summary>Types a value into a detail cell: focus the cell, open its editor, type, leave it.</summary>
-    private static void Type(Form form, string grid, int row, string field, object value)
-    {
-        GridView view = (GridView)Find<GridControl>(form, grid).MainView;
-        view.FocusedRowHandle = row;
-        view.FocusedColumn = view.Columns[field];
-        view.ShowEditor();
-        view.ActiveEditor.EditValue = value;
-        view.CloseEditor();
-    }
 
     private static string NewWarehouse()
     {
@@ -112,21 +97,6 @@ public class InventoryTests
         return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
     }
 
-    /// <summary>Runs action; a dialog of type TDialog shown meanwhile is handed to onShown.</summary>
-    private static void WhenShown<TDialog>(Action<TDialog> onShown, Action action) where TDialog : Form
-    {
-        Timer timer = new Timer { Interval = 200 };
-        timer.Tick += delegate
-        {
-            TDialog dialog = Application.OpenForms.OfType<TDialog>().FirstOrDefault(f => f.Visible);
-            if (dialog == null) return;
-            timer.Stop();
-            onShown(dialog);
-        };
-        timer.Start();
-        try { action(); }
-        finally { timer.Dispose(); }
-    }
 
     private static DataTable Shown(Form form)
     {

@@ -26,7 +26,7 @@ public class PurchaseTests
     private static T Open<T>(string menuItem) where T : Form
     {
         if (_Menu == null) _Menu = new frmPurchaseModuleMain().GetModuleMenu();
-        return (T)MdiTools.OpenChildForm(null, typeof(T), SalesTests.MenuItem(_Menu.Items, menuItem), null);
+        return (T)MdiTools.OpenChildForm(null, typeof(T), TestEnv.MenuItem(_Menu.Items, menuItem), null);
     }
 
     private static DataRow NewSupplier()
@@ -52,13 +52,13 @@ public class PurchaseTests
         T form = Open<T>(menuItem);
         try
         {
-            Control fields = SalesTests.Find<DevExpress.XtraEditors.PopupContainerEdit>(form, "popupContainerEdit1").Properties.PopupControl;
+            Control fields = TestEnv.Find<DevExpress.XtraEditors.PopupContainerEdit>(form, "popupContainerEdit1").Properties.PopupControl;
             foreach (TreeNode group in fields.Controls[0].Controls.OfType<TreeView>().First().Nodes)
                 foreach (TreeNode node in group.Nodes)
                     node.Checked = node.Text == "商品编号" || node.Text == qtyField;
-            SalesTests.Find<DevExpress.XtraEditors.ComboBoxEdit>(form, "txt_Key").Text = goods;
-            SalesTests.Find<DevExpress.XtraEditors.SimpleButton>(form, "btnQuery").PerformClick();
-            DataTable found = (DataTable)SalesTests.Find<GridControl>(form, "gcSummary").DataSource;
+            TestEnv.Find<DevExpress.XtraEditors.ComboBoxEdit>(form, "txt_Key").Text = goods;
+            TestEnv.Find<DevExpress.XtraEditors.SimpleButton>(form, "btnQuery").PerformClick();
+            DataTable found = (DataTable)TestEnv.Find<GridControl>(form, "gcSummary").DataSource;
             return found.Rows.Cast<DataRow>().Single(r => r["商品编号"].ToString() == goods);
         }
         finally { form.Close(); }
@@ -75,10 +75,10 @@ public class PurchaseTests
         {
             form.DoAdd(null);
             form.SearchTraderCallBack(supplier);
-            SalesTests.Type(form, "gcDetail", 0, "GoodsID", g1);
-            SalesTests.Type(form, "gcDetail", 0, "Qty", 2m);
-            SalesTests.Type(form, "gcDetail", 1, "GoodsID", g2);
-            SalesTests.Type(form, "gcDetail", 1, "Qty", 3m);
+            TestEnv.Type(form, "gcDetail", 0, "GoodsID", g1);
+            TestEnv.Type(form, "gcDetail", 0, "Qty", 2m);
+            TestEnv.Type(form, "gcDetail", 1, "GoodsID", g2);
+            TestEnv.Type(form, "gcDetail", 1, "Qty", 3m);
             form.DoSave(null);
             DataRow order = SalesTests.Saved(form);
             Assert.StartsWith("EI", order[tb_Business.OrderID].ToString());
@@ -102,11 +102,11 @@ public class PurchaseTests
         {
             form.DoAdd(null);
             form.SearchTraderCallBack(supplier);
-            SalesTests.Type(form, "gcDetail", 0, "GoodsID", goods);
-            SalesTests.Type(form, "gcDetail", 0, "_Qty", 4m);
+            TestEnv.Type(form, "gcDetail", 0, "GoodsID", goods);
+            TestEnv.Type(form, "gcDetail", 0, "_Qty", 4m);
             form.DoSave(null);
             Assert.StartsWith("PO", SalesTests.Saved(form)[tb_Business.OrderID].ToString());
-            SalesTests.WhenShown<frmPayment>(d => ((IButtonControl)d.AcceptButton).PerformClick(), () => form.DoPayment(null));
+            TestEnv.WhenShown<frmPayment>(d => ((IButtonControl)d.AcceptButton).PerformClick(), () => form.DoPayment(null));
             Assert.Equal(40m, ConvertEx.ToDecimal(SalesTests.Saved(form)[tb_Business.Amount_Payment]));
             Assert.Equal(-40m, Balance(supplier));
         }
@@ -123,8 +123,8 @@ public class PurchaseTests
         try
         {
             form.DoAdd(null);
-            SalesTests.Find<DevExpress.XtraEditors.GridLookUpEdit>(form, "txtCustomer").EditValue = supplier[tb_Trader.TraderID];
-            SalesTests.Type(form, "gcDetail", 0, "GoodsID", goods);
+            TestEnv.Find<DevExpress.XtraEditors.GridLookUpEdit>(form, "txtCustomer").EditValue = supplier[tb_Trader.TraderID];
+            TestEnv.Type(form, "gcDetail", 0, "GoodsID", goods);
             form.DoSave(null);
             DataRow order = SalesTests.Saved(form);
             Assert.StartsWith("ER", order[tb_Business.OrderID].ToString());

@@ -13,6 +13,7 @@ using Library;
 using Models;
 using SalesModule;
 using Xunit;
+using static TestEnv;
 
 public class SalesTests
 {
@@ -31,54 +32,10 @@ public class SalesTests
         return (T)MdiTools.OpenChildForm(null, typeof(T), MenuItem(_Menu.Items, menuItem), null);
     }
 
-    internal static ToolStripMenuItem MenuItem(ToolStripItemCollection items, string name)
-    {
-        foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>())
-        {
-            ToolStripMenuItem found = item.Name == name ? item : MenuItem(item.DropDownItems, name);
-            if (found != null) return found;
-        }
-        return null;
-    }
 
-    internal static T Find<T>(Control form, string name) where T : Control
-    {
-        return (T)form.Controls.Find(name, true)[0];
-    }
 
-    /// <summary>Types a value into a detail cell: focus the cell, open its editor, type, leave it.</summary>
-    internal static void Type(Form form, string grid, int row, string field, object value)
-    {
-        GridView view = (GridView)Find<GridControl>(form, grid).MainView;
-        view.FocusedRowHandle = row;
-        view.FocusedColumn = view.Columns[field];
-        view.ShowEditor();
-        view.ActiveEditor.EditValue = value;
-        view.CloseEditor();
-    }
 
-    /// <summary>Runs action; a dialog of type TDialog shown meanwhile is handed to onShown.</summary>
-    internal static void WhenShown<TDialog>(Action<TDialog> onShown, Action action) where TDialog : Form
-    {
-        Timer timer = new Timer { Interval = 200 };
-        timer.Tick += delegate
-        {
-            TDialog dialog = Application.OpenForms.OfType<TDialog>().FirstOrDefault(f => f.Visible);
-            if (dialog == null) return;
-            timer.Stop();
-            onShown(dialog);
-        };
-        timer.Start();
-        try { action(); }
-        finally { timer.Dispose(); }
-    }
 
-    /// <summary>Presses OK; a dialog that refuses it is closed, so the test fails instead of hanging.</summary>
-    internal static void ClickOk(Form dialog)
-    {
-        ((IButtonControl)dialog.AcceptButton).PerformClick();
-        if (dialog.Visible) dialog.Close();
-    }
 
     private static string NewCustomer()
     {

@@ -15,6 +15,7 @@ using Main;
 using Models;
 using SystemModule;
 using Xunit;
+using static TestEnv;
 
 public class SystemTests
 {
@@ -25,41 +26,17 @@ public class SystemTests
     }
 
     #region helpers
-    private static ToolStripMenuItem MenuItem(ToolStripItemCollection items, string name)
-    {
-        foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>())
-        {
-            ToolStripMenuItem found = item.Name == name ? item : MenuItem(item.DropDownItems, name);
-            if (found != null) return found;
-        }
-        return null;
-    }
 
     private static T Open<T>(string menuItem) where T : Form
     {
         return (T)MdiTools.OpenChildForm(null, typeof(T), MenuItem(new frmSystemMain().GetModuleMenu().Items, menuItem), null);
     }
 
-    private static T Find<T>(Control form, string name) where T : Control
-    {
-        return (T)form.Controls.Find(name, true)[0];
-    }
 
     /// <summary>Runs action; the dialog of type TDialog it shows gets its editors set by fill, then OK.</summary>
     private static void WhenShown<TDialog>(Action<TDialog> fill, Action action) where TDialog : frmBaseDialog
     {
-        Timer timer = new Timer { Interval = 200 };
-        timer.Tick += delegate
-        {
-            TDialog dialog = Application.OpenForms.OfType<TDialog>().FirstOrDefault(f => f.Visible);
-            if (dialog == null) return;
-            timer.Stop();
-            fill(dialog);
-            ((IButtonControl)dialog.AcceptButton).PerformClick();
-        };
-        timer.Start();
-        try { action(); }
-        finally { timer.Dispose(); }
+        TestEnv.WhenShown<TDialog>(dialog => { fill(dialog); ((IButtonControl)dialog.AcceptButton).PerformClick(); }, action);
     }
 
     private static int Count(string sql)

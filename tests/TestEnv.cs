@@ -4,7 +4,10 @@ using System;
 using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
+using System.Linq;
 using Business.Security;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using Common;
 using Server.DataAccess;
 
@@ -47,6 +50,55 @@ public static class TestEnv
     {
         string id = prefix + DateTime.Now.ToString("yyMMddHHmmss") + Interlocked.Increment(ref _Counter).ToString("000");
         return id.Length > 20 ? id.Substring(id.Length - 20) : id;
+    }
+
+    public static ToolStripMenuItem MenuItem(ToolStripItemCollection items, string name)
+    {
+        foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>())
+        {
+            ToolStripMenuItem found = item.Name == name ? item : MenuItem(item.DropDownItems, name);
+            if (found != null) return found;
+        }
+        return null;
+    }
+
+    public static T Find<T>(Control form, string name) where T : Control
+    {
+        return (T)form.Controls.Find(name, true)[0];
+    }
+
+    /// <summary>Types a value into a detail cell: focus the cell, open its editor, type, leave it.</summary>
+    public static void Type(Form form, string grid, int row, string field, object value)
+    {
+        GridView view = (GridView)Find<GridControl>(form, grid).MainView;
+        view.FocusedRowHandle = row;
+        view.FocusedColumn = view.Columns[field];
+        view.ShowEditor();
+        view.ActiveEditor.EditValue = value;
+        view.CloseEditor();
+    }
+
+    /// <summary>Runs action; a dialog of type TDialog shown meanwhile is handed to onShown.</summary>
+    public static void WhenShown<TDialog>(Action<TDialog> onShown, Action action) where TDialog : Form
+    {
+        System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+        timer.Tick += delegate
+        {
+            TDialog dialog = Application.OpenForms.OfType<TDialog>().FirstOrDefault(f => f.Visible);
+            if (dialog == null) return;
+            timer.Stop();
+            onShown(dialog);
+        };
+        timer.Start();
+        try { action(); }
+        finally { timer.Dispose(); }
+    }
+
+    /// <summary>Presses OK; a dialog that refuses it is closed, so the test fails instead of hanging.</summary>
+    public static void ClickOk(Form dialog)
+    {
+        ((IButtonControl)dialog.AcceptButton).PerformClick();
+        if (dialog.Visible) dialog.Close();
     }
 
     private static void AnswerMessageBoxes()
