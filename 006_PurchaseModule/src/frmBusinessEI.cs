@@ -23,11 +23,11 @@ namespace PurchaseModule
             this.lblPrompt.Text = "采购进货";
         }
 
+        protected override int IsAddStock { get { return 1; } }
+
         protected override void InitializeForm()
         {
             base.InitializeForm();
-            _BLL = new bllBusiness(this.Name, 1);
-            _BLL.GetBusinessByKey("-", true);
             DataBinder.BindingLookupEditDataSource((GridLookUpEdit)Controls.Find("txt_CustomerID", true)[0],
                 new DataView(DataDictCache.Cache.Trader, "TraderType like '%SPL%'", "", DataViewRowState.CurrentRows), "TraderName", "TraderID");
         }

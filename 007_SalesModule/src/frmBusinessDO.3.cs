@@ -25,9 +25,12 @@ namespace SalesModule
             InitializeForm();
         }
 
+        /// <summary>Stock direction of the documents: out for a delivery.</summary>
+        protected virtual int IsAddStock { get { return (int)SyncStockStatus.DownStock; } }
+
         protected override void InitializeForm()
         {
-            _BLL = new bllBusiness(this.Name, (int)SyncStockStatus.DownStock);
+            _BLL = new bllBusiness(this.Name, IsAddStock);
             _SummaryView = new DevGridView(gvSummary, gvDetail);
             _ActiveEditor = txtCustomer;
             _DetailGroupControl = panelControl1;
