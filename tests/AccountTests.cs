@@ -55,26 +55,19 @@ public class AccountTests
     {
         DataDictCache.Cache = null;
         string[] listed = null;
-        Timer timer = new Timer { Interval = 200 };
-        timer.Tick += delegate
-        {
-            frmPaymentMulite dialog = Application.OpenForms.OfType<frmPaymentMulite>().FirstOrDefault(f => f.Visible);
-            if (dialog == null) return;
-            timer.Stop();
-            ((GridLookUpEdit)dialog.Controls.Find("txtTrader", true)[0]).EditValue = trader;
-            ((DateEdit)dialog.Controls.Find("txt_DateFrom", true)[0]).EditValue = DateTime.Today;
-            ((DateEdit)dialog.Controls.Find("txt_DateTo", true)[0]).EditValue = DateTime.Today;
-            ((SimpleButton)dialog.Controls.Find("btnQuery", true)[0]).PerformClick();
-            DataTable rows = (DataTable)((GridControl)dialog.Controls.Find("gcOutstand", true)[0]).DataSource;
-            listed = rows.Select().Select(r => r[tb_Business.OrderID].ToString()).ToArray();
-            dialog.Close();
-        };
-        timer.Start();
         using (frmAccountMain main = new frmAccountMain())
         {
             ToolStripItem item = ((ToolStripMenuItem)main.GetModuleMenu().Items[0]).DropDownItems[menuItem];
-            try { item.PerformClick(); }
-            finally { timer.Dispose(); }
+            TestEnv.WhenShown<frmPaymentMulite>(dialog =>
+            {
+                TestEnv.Find<GridLookUpEdit>(dialog, "txtTrader").EditValue = trader;
+                TestEnv.Find<DateEdit>(dialog, "txt_DateFrom").EditValue = DateTime.Today;
+                TestEnv.Find<DateEdit>(dialog, "txt_DateTo").EditValue = DateTime.Today;
+                TestEnv.Find<SimpleButton>(dialog, "btnQuery").PerformClick();
+                DataTable rows = (DataTable)TestEnv.Find<GridControl>(dialog, "gcOutstand").DataSource;
+                listed = rows.Select().Select(r => r[tb_Business.OrderID].ToString()).ToArray();
+                dialog.Close();
+            }, item.PerformClick);
         }
         return listed;
     }
