@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Common;
 using Library;
-using Server.DataAccess;
 
 namespace Main
 {
@@ -21,8 +20,8 @@ namespace Main
             // when it is first touched.
             SystemConfig config = SystemConfig.CurrentConfig;
 
-            IniFile ini = new IniFile(Application.StartupPath + "\\Config.ini");
-            DataProvider.Instance.SetServer(ini.IniReadValue("Database", "Server"), ini.IniReadValue("Database", "User"), ini.IniReadValue("Database", "Password"));
+            // DataProvider reads the connection ([Database] Server/User/Password) from the same Config.ini.
+            IniFile ini = new IniFile(SystemConfig.ConfigFile);
 
             LanguageProvider.LoadLanguage(Application.StartupPath);
             LanguageProvider.LoadLanguage();
