@@ -164,11 +164,25 @@ public class SalesTests
             form.DoAdd(null);
             Find<DevExpress.XtraEditors.GridLookUpEdit>(form, "txtCustomer").EditValue = customer;
             Type(form, "gcDetail", 0, "GoodsID", g1);
+            GridView detail = (GridView)Find<GridControl>(form, "gcDetail").MainView;
+            detail.FocusedRowHandle = 1;
+            detail.FocusedColumn = detail.Columns["GoodsID"];
+            detail.ShowEditor();
+            TestEnv.Messages.Clear();
+            WhenShown<frmSearchSaled>(d =>
+            {
+                GridView sold = (GridView)Find<GridControl>(d, "gcDetail").MainView;
+                sold.FocusedRowHandle = Enumerable.Range(0, sold.RowCount).First(i => sold.GetRowCellValue(i, "GoodsID").ToString() == g2);
+                Find<DevExpress.XtraEditors.SimpleButton>(d, "btnOk").PerformClick();
+            }, () => detail.ActiveEditor.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<Button>()).First().PerformClick());
+            detail.CloseEditor();
             form.DoSave(null);
             DataRow order = Saved(form);
             Assert.StartsWith("DR", order[tb_Business.OrderID].ToString());
             Assert.Equal("Y", order[tb_Business.AppFlag]);
             Assert.Equal(9m, Stock(g1));
+            Assert.Equal(8m, Stock(g2));
+            Assert.DoesNotContain(TestEnv.Messages, m => m.Contains("没有出货记录"));
         }
         finally { form.Close(); }
     }

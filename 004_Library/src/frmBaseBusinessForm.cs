@@ -700,7 +700,7 @@ namespace Library
             GridView view = DetailView;
             string goodsID = ConvertEx.ToString(resultRow[tb_Goods.GoodsID]);
             string batchNo = ConvertEx.ToString(resultRow[tb_BusinessDetail.BatchNo]);
-            string warehouseID = ConvertEx.ToString(resultRow[tb_BusinessDetail.WarehouseID]);
+            string warehouseID = resultRow.Table.Columns.Contains(tb_BusinessDetail.WarehouseID) ? ConvertEx.ToString(resultRow[tb_BusinessDetail.WarehouseID]) : "";
             int handle = view.FocusedRowHandle;
             for (int i = 0; i < view.RowCount; i++)
             {
