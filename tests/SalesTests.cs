@@ -240,7 +240,7 @@ public class SalesTests
             DataRow order = Saved(form);
             Assert.StartsWith("PS", order[tb_Business.OrderID].ToString());
             Assert.Equal(25m, ConvertEx.ToDecimal(order[tb_Business.Amount]));
-            Assert.True(ConvertEx.ToDecimal(order[tb_Business.Amount_Payment]) > 0);
+            Assert.Equal(25m, ConvertEx.ToDecimal(order[tb_Business.Amount_Payment]));
         }
         finally { form.Close(); }
     }

@@ -437,7 +437,7 @@ namespace Library
             AssertFocusedRow();
             DataRow row = _SummaryView.GetDataRow(_SummaryView.FocusedRowHandle);
             int isAddMoney = ConvertEx.ToInt(row[tb_Business.IsAddStock]) > 0 ? -1 : 1;
-            frmPayment.Execute(PaymentCallBack, this.Name, this.Text, isAddMoney, ConvertEx.ToDecimal(row[tb_Business.Amount_Balance]),
+            frmPayment.Execute(PaymentCallBack, this.Name, this.Text, isAddMoney, ConvertEx.ToDecimal(row[tb_Business.Amount]) - ConvertEx.ToDecimal(row[tb_Business.Amount_Payment]),
                 ConvertEx.ToString(row[tb_Business.OrderID]), ConvertEx.ToString(row[tb_Business.TraderID]));
         }
 
