@@ -241,6 +241,11 @@ public class SalesTests
             Assert.StartsWith("PS", order[tb_Business.OrderID].ToString());
             Assert.Equal(25m, ConvertEx.ToDecimal(order[tb_Business.Amount]));
             Assert.Equal(25m, ConvertEx.ToDecimal(order[tb_Business.Amount_Payment]));
+
+            string printed = "";
+            WhenShown<FastReport.PreviewForm>(p => { printed = string.Join("|", p.Pages.SelectMany(pg => pg.Texts).Select(t => t.Text)); p.Close(); },
+                () => ((ButtonInfo)form.Buttons.GetButtonByName("btnPrintVoucher")).ToolItem.PerformClick());
+            Assert.Contains(order[tb_Business.OrderID].ToString(), printed);
         }
         finally { form.Close(); }
     }

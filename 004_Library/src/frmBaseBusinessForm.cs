@@ -85,6 +85,8 @@ namespace Library
             GetBarcodeButton();
             GetImportButton();
             AddPrintButtons();
+            if (GetType().GetMethod("DoPrintVoucher").DeclaringType != typeof(frmBaseBusinessForm))
+                ((ButtonInfo)Buttons.GetButtonByName("btnPrint")).Items.Add(CreateButton("btnPrintVoucher", ResImage._16_PrintDirect, DoPrintVoucher));
             AddExportButton();
             Buttons.AddRange(new IButtonInfo[] { CreateButton("btnModifyHistory", ResImage._24_List, DoShowModifyHistory) });
             GetMultiButtons();
@@ -138,6 +140,7 @@ namespace Library
             base.SetViewMode();
             bool hasData = _SummaryView != null && _SummaryView.RowCount > 0;
             _buttons.GetButtonByName("btnCopy").Enable = hasData && _AllowDataOperate && ButtonAuthorized(128);
+            _buttons.GetButtonByName("btnPrintVoucher").Enable = hasData && ButtonAuthorized(32);
             _buttons.GetButtonByName("btnApproval").Enable = hasData && _AllowDataOperate && ButtonAuthorized(8);
             _buttons.GetButtonByName("btnUNDO").Enable = hasData && _AllowDataOperate && ButtonAuthorized(16);
             _buttons.GetButtonByName("btnPayment").Enable = hasData && _AllowDataOperate;
