@@ -206,6 +206,39 @@ public class SalesTests
     }
 
     [Fact]
+    public void DeliveryTakesTheLinesOfAnApprovedSalesOrder()
+    {
+        string customer = NewCustomer(), goods = NewGoods(10m);
+        frmBusinessSO order = Open<frmBusinessSO>("menuSalesOrder");
+        order.DoAdd(null);
+        order.SearchTraderCallBack(Trader(customer));
+        Type(order, "gcDetail", 0, "GoodsID", goods);
+        Type(order, "gcDetail", 0, "_Qty", 6m);
+        order.DoSave(null);
+        string orderID = Saved(order)[tb_Business.OrderID].ToString();
+        order.Close();
+        frmBusinessDO form = Open<frmBusinessDO>("menuItemStockOut");
+        try
+        {
+            form.DoAdd(null);
+            string trader = "";
+            DevExpress.XtraEditors.ButtonEdit link = Find<DevExpress.XtraEditors.ButtonEdit>(form, "txtConnectedID");
+            WhenShown<frmSelectBusinessDetail>(d =>
+            {
+                GridView orders = (GridView)Find<GridControl>(d, "gcSummary").MainView;
+                orders.FocusedRowHandle = Enumerable.Range(0, orders.RowCount).First(i => orders.GetRowCellValue(i, "OrderID").ToString() == orderID);
+                trader = orders.GetFocusedRowCellValue("TraderName").ToString();
+                Find<DevExpress.XtraEditors.SimpleButton>(d, "btnOk").PerformClick();
+            }, () => link.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<Button>()).First().PerformClick());
+            Assert.Equal(Trader(customer)[tb_Trader.TraderName].ToString(), trader);
+            form.DoSave(null);
+            Assert.Equal(orderID, Saved(form)[tb_Business.ConnectedID].ToString());
+            Assert.Equal(4m, Stock(goods));
+        }
+        finally { form.Close(); }
+    }
+
+    [Fact]
     public void QuotationIsSavedUnderItsOwnNumber()
     {
         frmBusinessQO form = Open<frmBusinessQO>("menuQuotation");

@@ -105,6 +105,10 @@ namespace Library
         private void DoQuery()
         {
             DataTable data = _BLL.GetSummaryByParam(ConvertEx.ToString(txtKey.EditValue).Trim(), "", "", "", DateTime.MinValue, DateTime.MinValue, false, "Y", null);
+            data.Columns.Add("TraderName", typeof(string));
+            foreach (DataRow row in data.Rows)
+                foreach (DataRow trader in DataDictCache.Cache.Trader.Select("TraderID='" + ConvertEx.ToString(row[tb_Business.TraderID]).Replace("'", "''") + "'"))
+                    row["TraderName"] = trader["TraderName"];
             gvSummary.GridControl.DataSource = null;
             gvSummary.GridControl.DataSource = data;
             ShowDetail();
