@@ -115,21 +115,31 @@ public class PurchaseTests
     }
 
     [Fact]
-    public void PurchaseReturnIsApprovedOutOfStock()
+    public void PurchaseReturnOverStockIsRefusedAndOfTwoTypedLinesApprovedOutOfStock()
     {
         DataRow supplier = NewSupplier();
-        string goods = SalesTests.NewGoods(10m);
+        string g1 = SalesTests.NewGoods(10m), g2 = SalesTests.NewGoods(10m);
         frmBusinessER form = Open<frmBusinessER>("menuItemStockBuyBack");
         try
         {
             form.DoAdd(null);
-            TestEnv.Find<DevExpress.XtraEditors.GridLookUpEdit>(form, "txtCustomer").EditValue = supplier[tb_Trader.TraderID];
-            TestEnv.Type(form, "gcDetail", 0, "GoodsID", goods);
+            form.SearchTraderCallBack(supplier);
+            TestEnv.Type(form, "gcDetail", 0, "GoodsID", g1);
+            TestEnv.Type(form, "gcDetail", 0, "Qty", 11m);
+            TestEnv.Type(form, "gcDetail", 1, "GoodsID", g2);
+            TestEnv.Type(form, "gcDetail", 1, "Qty", 3m);
+            TestEnv.Messages.Clear();
+            form.DoSave(null);
+            Assert.Contains(TestEnv.Messages, m => m.Contains("库存10") && m.Contains("无法满足11"));
+            TestEnv.Type(form, "gcDetail", 0, "Qty", 2m);
             form.DoSave(null);
             DataRow order = SalesTests.Saved(form);
             Assert.StartsWith("ER", order[tb_Business.OrderID].ToString());
             Assert.Equal("Y", order[tb_Business.AppFlag]);
-            Assert.Equal(9m, SalesTests.Stock(goods));
+            Assert.Equal(8m, SalesTests.Stock(g1));
+            Assert.Equal(7m, SalesTests.Stock(g2));
+            Assert.Equal(-ConvertEx.ToDecimal(order[tb_Business.Amount]), Balance(supplier));
+            Assert.True(Balance(supplier) < 0);
         }
         finally { form.Close(); }
     }

@@ -1,16 +1,15 @@
-using System.Data;
-using Business;
+using Common;
 using Core.Interfaces;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using Library;
-using SalesModule;
 
 namespace PurchaseModule
 {
     /// <summary>
-    /// 采购退货: the customer return screen on the supplier side; its documents are numbered ER and take stock out.
+    /// 采购退货: the stock-in screen sending goods back; its documents are numbered ER, take stock out and link a stock-in.
     /// </summary>
-    public class frmBusinessER : frmBusinessDR
+    public class frmBusinessER : frmBusinessEI
     {
         public frmBusinessER()
         {
@@ -19,14 +18,11 @@ namespace PurchaseModule
             this.lblPrompt.Text = "采购退货";
         }
 
-        protected override void InitializeForm()
+        protected override int IsAddStock { get { return (int)SyncStockStatus.DownStock; } }
+
+        protected override void txtConnectedID_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            base.InitializeForm();
-            _BLL = new bllBusiness(this.Name, -1);
-            _BLL.GetBusinessByKey("-", true);
-            DataView suppliers = new DataView(DataDictCache.Cache.Trader, "TraderType like '%SPL%'", "", DataViewRowState.CurrentRows);
-            DataBinder.BindingLookupEditDataSource((GridLookUpEdit)Controls.Find("txtCustomer", true)[0], suppliers, "TraderName", "TraderID");
-            DataBinder.BindingLookupEditDataSource((GridLookUpEdit)Controls.Find("txt_CustomerID", true)[0], suppliers, "TraderName", "TraderID");
+            frmSelectBusinessDetail.Execute(sender as ButtonEdit, BusinessDetailCallBack, "frmBusinessEI");
         }
 
         public override void DoPrint(IButtonInfo button)
