@@ -87,6 +87,7 @@ public class PurchaseTests
             Assert.Equal(3m, SalesTests.Stock(g2));
             Assert.Equal(ConvertEx.ToDecimal(order[tb_Business.Amount]), Balance(supplier));
             Assert.True(Balance(supplier) > 0);
+            Assert.Equal("付款", form.Buttons.GetButtonByName("btnPayment").Caption);
         }
         finally { form.Close(); }
         Assert.Equal(2m, ConvertEx.ToDecimal(QueryLine<frmQueryPurchase>("menuQueryPurchase", g1, "数量")["数量"]));
@@ -106,6 +107,7 @@ public class PurchaseTests
             TestEnv.Type(form, "gcDetail", 0, "_Qty", 4m);
             form.DoSave(null);
             Assert.StartsWith("PO", SalesTests.Saved(form)[tb_Business.OrderID].ToString());
+            Assert.Equal("支付订金", form.Buttons.GetButtonByName("btnPayment").Caption);
             TestEnv.WhenShown<frmPayment>(d => ((IButtonControl)d.AcceptButton).PerformClick(), () => form.DoPayment(null));
             Assert.Equal(40m, ConvertEx.ToDecimal(SalesTests.Saved(form)[tb_Business.Amount_Payment]));
             Assert.Equal(-40m, Balance(supplier));
@@ -140,6 +142,7 @@ public class PurchaseTests
             Assert.Equal(7m, SalesTests.Stock(g2));
             Assert.Equal(-ConvertEx.ToDecimal(order[tb_Business.Amount]), Balance(supplier));
             Assert.True(Balance(supplier) < 0);
+            Assert.Equal("收款", form.Buttons.GetButtonByName("btnPayment").Caption);
         }
         finally { form.Close(); }
     }

@@ -46,6 +46,12 @@ namespace PurchaseModule
                 frmSearchTrader.Execute(edit.EditValue.ToString(), edit.EditValue.ToString(), "SPL", SearchTraderCallBack);
         }
 
+        public override void GetPaymentButton()
+        {
+            base.GetPaymentButton();
+            Buttons.GetButtonByName("btnPayment").Caption = IsAddStock > 0 ? "付款" : "收款";
+        }
+
         protected override void txtConnectedID_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
             frmSelectBusinessDetail.Execute(sender as ButtonEdit, BusinessDetailCallBack, "frmBusinessPO");

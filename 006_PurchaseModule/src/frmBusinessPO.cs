@@ -34,6 +34,12 @@ namespace PurchaseModule
             frmSearchTrader.Execute("", ConvertEx.ToString(_BLL.DataBindRow[tb_Business.TraderID]), "SPL", SearchTraderCallBack);
         }
 
+        public override void GetPaymentButton()
+        {
+            base.GetPaymentButton();
+            Buttons.GetButtonByName("btnPayment").Caption = "支付订金";
+        }
+
         public override void DoPayment(IButtonInfo sender)
         {
             AssertFocusedRow();
