@@ -159,7 +159,7 @@ public class MasterDataTests
     }
 
     /// <summary>A new customer and a receipt of 30 into the seeded cash account A01; returns the receipt's number.</summary>
-    private static string CustomerWithReceipt(out string id)
+    internal static string CustomerWithReceipt(out string id)
     {
         TestEnv.Login();
         bllTrader bll = new bllTrader(TraderType.Customer);

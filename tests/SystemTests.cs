@@ -157,6 +157,19 @@ public class SystemTests
     }
 
     [Fact]
+    public void OrdersManagerListsACustomerReceipt()
+    {
+        string customer, receipt = MasterDataTests.CustomerWithReceipt(out customer);
+        using (frmOrdersManager form = Open<frmOrdersManager>("menuItemOrderManage"))
+        {
+            Find<LookUpEdit>(form, "txt_CreatedBy").EditValue = "admin";
+            Find<SimpleButton>(form, "btnQuery").PerformClick();
+            DataTable found = (DataTable)Find<GridControl>(form, "gcSummary").DataSource;
+            Assert.Contains(receipt, found.Rows.Cast<DataRow>().Select(r => r[tb_Business.OrderID]));
+        }
+    }
+
+    [Fact]
     public void RestoreBringsBackDocumentDeletedAfterBackup()
     {
         OnOwnDataDB(() =>

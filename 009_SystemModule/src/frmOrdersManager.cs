@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using Business;
 using Common;
 using Library;
@@ -43,8 +44,11 @@ namespace SystemModule
 
         protected override bool DoSearchSummary()
         {
-            DoBindingSummaryGrid(((bllBusiness)_BLL).GetSummaryByParam(txt_Key.Text.Trim(), "", "", ConvertEx.ToString(txt_CreatedBy.EditValue),
-                txt_DateFrom.DateTime, txt_DateTo.DateTime, false, "", ""));
+            DataTable summary = ((bllBusiness)_BLL).GetSummaryByParam(txt_Key.Text.Trim(), "", "", ConvertEx.ToString(txt_CreatedBy.EditValue),
+                txt_DateFrom.DateTime, txt_DateTo.DateTime, false, "", "");
+            summary.Merge(new bllAccount("", 0).GetSummaryByParam(txt_Key.Text.Trim(), "", "", "", "", ConvertEx.ToString(txt_CreatedBy.EditValue),
+                txt_DateFrom.DateTime, txt_DateTo.DateTime));
+            DoBindingSummaryGrid(summary);
             return _SummaryView.RowCount > 0;
         }
     }
