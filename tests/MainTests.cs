@@ -58,4 +58,18 @@ public class MainTests
             SystemAuthentication.UserAuthorities = adminAuthorities;
         }
     }
+
+    [Fact]
+    public void LanguageSwitchReachesTheModuleMenus()
+    {
+        TestEnv.Login();
+        using (frmMain main = new frmMain())
+        {
+            main.Show();
+            ToolStripDropDownButton language = main.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.OfType<ToolStripDropDownButton>()).Single();
+            language.DropDownItems[0].PerformClick();
+            try { Assert.Equal("Customers", TestEnv.MenuItem(main.MainMenu.Items, "menuItemCustomer").Text); }
+            finally { language.DropDownItems[2].PerformClick(); }
+        }
+    }
 }

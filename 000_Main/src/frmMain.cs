@@ -25,12 +25,12 @@ namespace Main
 
             LanguageProvider.LoadLanguageList(barLanguage);
             barNativeName.Caption = Loginer.CurrentUser.UserName + "（" + Loginer.CurrentUser.SysDBName + "）";
-            SetLanguage();
             LoadSystemOptions();
 
             Regedit(true);
             LoadModules(Path.GetDirectoryName(new Uri(typeof(frmMain).Assembly.CodeBase).LocalPath));
             menuMain.Items.Add(menuWindow);
+            SetLanguage();
         }
 
         /// <summary>是否注销（回到登录）。</summary>
@@ -134,6 +134,7 @@ namespace Main
         {
             base.SetLanguage();
             LanguageProvider.SetLanToBarManager(barManager1);
+            LanguageProvider.SetLanToMenuStrip(menuMain);
         }
 
         #region 组件设计器生成的代码
