@@ -561,7 +561,7 @@ BEGIN
            (CASE WHEN SUBSTRING(b.OrderID, 1, 2) IN ('EI', 'ER', 'PO') THEN 1 ELSE -1 END) * b.IsAddStock
                * (isnull(b.Amount, 0) - isnull(b.Amount_Payment, 0)
                   + isnull((SELECT SUM(isnull(a.Amount, 0)) FROM tb_Account a WHERE a.ConnectedID = b.OrderID AND a.AppFlag = 'Y'), 0)) AS Balance,
-           b.PaymentType, b.Remark
+           b.PaymentType, b.Remark, SUBSTRING(b.OrderID, 1, 2) + isnull(SUBSTRING(b.ConnectedID, 1, 2), '') AS OrderType, b.TraderID, b.Qty
     FROM tb_Business b
     WHERE b.TraderID = @TraderID AND b.AppFlag = 'Y' AND b.IsAddStock <> 0
       AND SUBSTRING(b.OrderID, 1, 2) NOT IN ('AO', 'AI', 'AS', 'IA', 'CS')
@@ -579,7 +579,7 @@ BEGIN
            (CASE WHEN SUBSTRING(isnull(b.OrderID, ''), 1, 2) IN ('EI', 'ER', 'PO')
                       OR (b.OrderID IS NULL AND SUBSTRING(a.OrderID, 1, 2) IN ('AP', 'DP')) THEN 1 ELSE -1 END)
                * isnull(a.IsAddMoney, 0) * isnull(a.Amount, 0) AS Balance,
-           m.AccountName AS PaymentType, a.Remark
+           m.AccountName AS PaymentType, a.Remark, SUBSTRING(a.OrderID, 1, 2) + isnull(SUBSTRING(a.ConnectedID, 1, 2), ''), @TraderID, 0
     FROM tb_Account a
     LEFT JOIN tb_Business b ON a.ConnectedID = b.OrderID
     LEFT JOIN tb_MyAccount m ON a.AccountID = m.AccountID
@@ -587,7 +587,7 @@ BEGIN
       AND SUBSTRING(a.OrderID, 1, 2) IN ('AR', 'AP', 'DG', 'DP')
       AND CONVERT(varchar, a.HappenDay, 112) >= @From AND CONVERT(varchar, a.HappenDay, 112) <= @To
     UNION ALL
-    SELECT '期初', '', '期初', @StartDate, 0, 0, @Opening, '', '期初余额'
+    SELECT '期初', '', '期初', @StartDate, 0, 0, @Opening, '', '期初余额', '期初', @TraderID, 0
     WHERE @Opening <> 0
 END
 GO

@@ -145,17 +145,18 @@ public class MasterDataTests
     public void CustomerStatementIsPrintedToPreview()
     {
         string customer, receipt = CustomerWithReceipt(out customer);
-        List<string> texts = new List<string>();
+        List<FastReport.PreparedText> texts = new List<FastReport.PreparedText>();
         using (frmCustomer f = new frmCustomer())
         {
             f.Show();
             Focus(f, "TraderID", customer);
             ViewWithHistory(f);
-            OnDialog("PreviewForm", d => { texts.AddRange(((FastReport.PreviewForm)d).Pages.SelectMany(p => p.Texts).Select(t => t.Text)); d.Close(); return true; });
+            OnDialog("PreviewForm", d => { texts.AddRange(((FastReport.PreviewForm)d).Pages.SelectMany(p => p.Texts)); d.Close(); return true; });
             f.GetType().GetMethod("linkLabelPrintHistory_LinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { null, null });
         }
-        Assert.Contains(receipt, texts);
-        Assert.Contains(texts, t => t.Contains(customer) && t.Contains("[交易明细]"));
+        float y = texts.Single(t => t.Text == receipt).Bounds.Y;
+        Assert.DoesNotContain("", texts.Where(t => t.Bounds.Y == y).OrderBy(t => t.Bounds.X).Select(t => t.Text).Take(6));
+        Assert.Contains(texts, t => t.Text.Contains(customer) && t.Text.Contains("[交易明细]"));
     }
 
     /// <summary>A new customer and a receipt of 30 into the seeded cash account A01; returns the receipt's number.</summary>
