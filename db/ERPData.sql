@@ -315,11 +315,7 @@ BEGIN
 
         IF @Prefix IN ('AR', 'AP', 'DG', 'DP')
         BEGIN
-            IF @LinkPrefix IN ('EI', 'ER', 'PO') OR (@LinkPrefix = '' AND @Prefix IN ('AP', 'DP'))
-                SET @Dir = 1
-            ELSE
-                SET @Dir = -1
-            UPDATE tb_Trader SET Balance = isnull(Balance, 0) + @Sign * @Dir * @IsAddMoney * @Amount,
+            UPDATE tb_Trader SET Balance = isnull(Balance, 0) + @Sign * @IsAddMoney * @Amount,
                    Integral = isnull(Integral, 0) + @Sign * @Integral, LastUpdateDate = @Now
             WHERE TraderID = @TraderID
         END
@@ -460,7 +456,7 @@ BEGIN
     BEGIN
         IF @Prefix IN ('EI', 'ER', 'PO') SET @Dir = 1 ELSE SET @Dir = -1
         SET @Unpaid = @Unpaid + isnull((SELECT SUM(isnull(a.Amount, 0)) FROM tb_Account a WHERE a.ConnectedID = @OrderID AND a.AppFlag = 'Y'), 0)
-        UPDATE tb_Trader SET Balance = isnull(Balance, 0) + @Sign * @Dir * @IsAddStock * @Unpaid,
+        UPDATE tb_Trader SET Balance = isnull(Balance, 0) + @Sign * @IsAddStock * @Unpaid,
                TradeAmount = isnull(TradeAmount, 0) + @Sign * @Dir * @IsAddStock * @Amount,
                TradeTimes = isnull(TradeTimes, 0) + @Sign,
                LatelyTradeDate = (SELECT MAX(b.HappenDay) FROM tb_Business b WHERE b.TraderID = tb_Trader.TraderID

@@ -79,6 +79,7 @@ public class AccountTests
         string owing = Approved("frmBusinessDO", -1, customer, 20m);
         string paidOff = Approved("frmBusinessDO", -1, customer, 50m);
         Assert.Equal(new[] { owing }, Outstanding("menuGetMoney", customer));
+        Assert.Equal(-30m, ConvertEx.ToDecimal(new bllTrader(TraderType.Customer).GetDataByKey(customer).Rows[0][tb_Trader.Balance]));
     }
 
     [Fact]

@@ -181,7 +181,7 @@ public class FrameworkDocumentTests
         ApproveResult approved = bll.ApprovalBusiness(bll.DataBindRow);
         Assert.True(approved.Success, approved.Description);
         Assert.Equal(stock - 5m, Stock(goods));
-        Assert.Equal(balance + 80m, Balance(customer));
+        Assert.Equal(balance - 80m, Balance(customer));
         bll.GetBusinessByKey(bll.DataBindRow[tb_Business.OrderID].ToString(), true);
         Assert.True(bll.IsApproved(bll.DataBindRow));
 
