@@ -139,6 +139,20 @@ public class LibraryTests
     }
 
     [Fact]
+    public void GoodsAddedFromTheSearchKeepTheGoodsAttribute()
+    {
+        TestEnv.Login();
+        string name = "库新增" + TestEnv.UniqueId("G");
+        TestEnv.WhenShown<frmSearchGoods>(search =>
+        {
+            TestEnv.WhenShown<frmAddNewGoods>(d => { TestEnv.Find<TextEdit>(d, "txtGoodsName").EditValue = name; TestEnv.Find<SimpleButton>(d, "btnOk").PerformClick(); },
+                () => TestEnv.Find<SimpleButton>(search, "btnAddGoods").PerformClick());
+            search.Close();
+        }, () => frmSearchGoods.Execute(name, "", -1, DateTime.Today, "", "CUS", null, null, "frmBusinessDO", false));
+        Assert.Equal("Goods", new bllBusiness("", 0).QueryBySql("select AttributeCodes from tb_Goods where GoodsName='" + name + "'").Rows[0][0]);
+    }
+
+    [Fact]
     public void GenerateSortIDNumbersAfterTheHighestQueue()
     {
         DataTable detail = new DataTable();

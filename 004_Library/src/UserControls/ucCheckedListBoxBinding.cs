@@ -13,6 +13,7 @@ namespace Library.UserControls
     {
         private readonly CheckedListBox chkList;
         private string _ValueMember = "";
+        private string _Value = "";
         private bool _Setting;
 
         public event EventHandler EditValueChanged;
@@ -40,11 +41,12 @@ namespace Library.UserControls
             EditValue = value;
         }
 
-        /// <summary>勾选项的值，逗号分隔；没有勾选时为""。</summary>
+        /// <summary>勾选项的值，逗号分隔；没有勾选时为""；列表为空时为所设的值。</summary>
         public object EditValue
         {
             get
             {
+                if (chkList.Items.Count == 0) return _Value;
                 List<string> values = new List<string>();
                 foreach (object item in chkList.CheckedItems)
                     values.Add(item is DataRowView ? ConvertEx.ToString(((DataRowView)item)[_ValueMember]) : ConvertEx.ToString(item));
@@ -53,6 +55,7 @@ namespace Library.UserControls
             set
             {
                 if (ConvertEx.ToString(value) == ConvertEx.ToString(EditValue)) return;
+                _Value = ConvertEx.ToString(value);
                 List<string> values = new List<string>(ConvertEx.ToString(value).Split(','));
                 _Setting = true;
                 for (int i = 0; i < chkList.Items.Count; i++)
