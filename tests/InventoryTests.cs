@@ -92,6 +92,17 @@ public class InventoryTests
         return form;
     }
 
+    /// <summary>Lets the form paint; a form still painting after 10 s is closed, so the test fails instead of hanging.</summary>
+    private static void Paint(Form form)
+    {
+        using (System.Windows.Forms.Timer deadline = new System.Windows.Forms.Timer { Interval = 10000, Enabled = true })
+        {
+            deadline.Tick += delegate { form.Close(); };
+            Application.DoEvents();
+        }
+        Assert.False(form.IsDisposed);
+    }
+
     private static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
     {
         return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
@@ -176,22 +187,26 @@ public class InventoryTests
     {
         string w1 = NewWarehouse(), part = NewGoods(5m, w1), product = FrameworkMasterDataTests.AddGoods();
         DataDictCache.Cache = null;
-        frmBusinessAS form = Open<frmBusinessAS>("menuItemAssemble");
-        try
+        for (int i = 1; i <= 2; i++)
         {
-            form.DoAdd(null);
-            Find<GridLookUpEdit>(form, "txtWarehouse").EditValue = w1;
-            Type(form, "gcDetail", 0, "GoodsID", part);
-            Type(form, "gcDetail", 0, "Qty", 2m);
-            Type(form, "gcDetailService", 0, "GoodsID", product);
-            form.DoSave(null);
-            DataRow order = Saved(form, "txtOrderID");
-            Assert.StartsWith("AS", order[tb_Business.OrderID].ToString());
-            Assert.Equal("Y", order[tb_Business.AppFlag]);
-            Assert.Equal(3m, Stock(part, w1));
-            Assert.Equal(1m, Stock(product, w1));
+            frmBusinessAS form = Open<frmBusinessAS>("menuItemAssemble");
+            try
+            {
+                Paint(form);
+                form.DoAdd(null);
+                Find<GridLookUpEdit>(form, "txtWarehouse").EditValue = w1;
+                Type(form, "gcDetail", 0, "GoodsID", part);
+                Type(form, "gcDetail", 0, "Qty", 2m);
+                Type(form, "gcDetailService", 0, "GoodsID", product);
+                form.DoSave(null);
+                DataRow order = Saved(form, "txtOrderID");
+                Assert.StartsWith("AS", order[tb_Business.OrderID].ToString());
+                Assert.Equal("Y", order[tb_Business.AppFlag]);
+                Assert.Equal(5m - 2 * i, Stock(part, w1));
+                Assert.Equal(i, Stock(product, w1));
+            }
+            finally { form.Close(); }
         }
-        finally { form.Close(); }
     }
 
     [Fact]

@@ -54,7 +54,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridGroupSummaryItemCollection GroupSummary { get { return _groupSummary; } }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public BorderStyles BorderStyle { get; set; }
-        public int IndicatorWidth { get { return _indicatorWidth; } set { _indicatorWidth = value; OnColumnsChanged(); } }
+        public int IndicatorWidth { get { return _indicatorWidth; } set { if (_indicatorWidth == value) return; _indicatorWidth = value; OnColumnsChanged(); } }
         public int RowHeight { get; set; } = -1;
         public object Images { get; set; }
         public string PaintStyleName { get; set; }
