@@ -1,5 +1,5 @@
 // Inventory tests: the inventory screens opened from frmInventoryMain's menu items the way MdiTools opens
-// them, driven through their own code as a user drives them.
+// them (behind the licence gate), driven through their own code as a user drives them.
 using System;
 using System.Data;
 using System.Linq;
@@ -114,6 +114,17 @@ public class InventoryTests
         return (DataTable)Find<GridControl>(form, "gcSummary").DataSource;
     }
     #endregion
+
+    [Fact]
+    public void DocumentMenusAskForTheKeyAndOpenNothing()
+    {
+        ToolStrip menu = new frmInventoryMain().GetModuleMenu();
+        Messages.Clear();
+        foreach (string item in new[] { "menuItemAdjust", "menuItemAdjustIn", "menuItemAssemble" })
+            MenuItem(menu.Items, item).PerformClick();
+        Assert.Equal(3, Messages.Count(m => m.Contains("请插入加密锁")));
+        Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is frmBusinessAO || f is frmBusinessAI || f is frmBusinessAS);
+    }
 
     [Fact]
     public void TransferOfTwoLinesIsApprovedAndSignedFor()

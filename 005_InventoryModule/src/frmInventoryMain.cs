@@ -53,9 +53,24 @@ namespace InventoryModule
             }
         }
 
+        /// <summary>单据窗体与销售出货相同：Regedit(true)，再检查RegVer与IsEffectKey。</summary>
         private void OpenBusiness(Type formType, ToolStripMenuItem menuItem)
         {
-            MdiTools.OpenChildForm(this.MdiParent as IMdiForm, formType, menuItem, null);
+            if (this.MdiParent != null && this.MdiParent is IMdiForm)
+                (this.MdiParent as IMdiForm).Regedit(true);
+
+            if (Globals.RegVer == "-1")
+            {
+                XtraMessageBox.Show("请插入加密锁（U盾），或联系开发商购买正版授权！\n" + Globals.DEF_Service_Contact + "\n" ?? "", "提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            else if (!Globals.IsEffectKey)
+            {
+                Msg.Warning(Globals.ReturnMsg);
+            }
+            else
+            {
+                MdiTools.OpenChildForm(this.MdiParent as IMdiForm, formType, menuItem, null);
+            }
         }
 
         private void menuItemAdjust_Click(object sender, EventArgs e)
