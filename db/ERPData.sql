@@ -758,7 +758,8 @@ BEGIN
 END
 GO
 INSERT INTO tb_Warehouse (WarehouseID, WarehouseName, Address, Phone, IsAllowNegative, InUse, Remark, CreatedBy, CreationDate, LastUpdatedBy, LastUpdateDate)
-VALUES ('W01', '默认仓库', '', '', 'N', 'Y', '', 'admin', GETDATE(), 'admin', GETDATE())
+VALUES ('W01', '默认仓库', '', '', 'N', 'Y', '', 'admin', GETDATE(), 'admin', GETDATE()),
+       ('W02', '第二仓库', '', '', 'N', 'Y', '', 'admin', GETDATE(), 'admin', GETDATE())
 GO
 INSERT INTO tb_MyAccount (AccountID, AccountName, AccountType, Balance, History_Balance, History_BalanceDate, TradeTimes, History_TradeTimes, IsAllowNegative, IsSystem, InUse, Remark, CreatedBy, CreationDate, LastUpdatedBy, LastUpdateDate)
 VALUES ('A01', '现金', '现金', 0, 0, GETDATE(), 0, 0, 'N', 'Y', 'Y', '系统账户', 'admin', GETDATE(), 'admin', GETDATE())

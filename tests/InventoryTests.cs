@@ -223,7 +223,7 @@ public class InventoryTests
     [Fact]
     public void StockReportAndMovementReportShowTheTransfer()
     {
-        string w1 = NewWarehouse(), w2 = NewWarehouse(), g1 = NewGoods(10m, w1), g2 = NewGoods(10m, w1);
+        string w1 = "W01", w2 = "W02", g1 = NewGoods(10m, w1), g2 = NewGoods(10m, w1);
         Transfer(w1, w2, g1, g2).Close();
 
         frmQueryStock stock = Open<frmQueryStock>("menuQueryStocks");
@@ -234,8 +234,8 @@ public class InventoryTests
             Find<ComboBoxEdit>(stock, "txt_Key").Text = g1;
             Find<SimpleButton>(stock, "btnQuery").PerformClick();
             DataTable rows = Shown(stock);
-            Assert.Equal(7m, ConvertEx.ToDecimal(rows.Select("[仓库名称]='仓库" + w1 + "'")[0]["库存数"]));
-            Assert.Equal(3m, ConvertEx.ToDecimal(rows.Select("[仓库名称]='仓库" + w2 + "'")[0]["库存数"]));
+            Assert.Equal(7m, ConvertEx.ToDecimal(rows.Select("[仓库名称]='默认仓库'")[0]["库存数"]));
+            Assert.Equal(3m, ConvertEx.ToDecimal(rows.Select("[仓库名称]='第二仓库'")[0]["库存数"]));
         }
         finally { stock.Close(); }
 

@@ -200,7 +200,7 @@ public class SystemTests
             SaveDocument();
             WhenShown<frmDataInit>(f => { }, frmDataInit.Execute);
             Assert.Equal(0, Count("select count(*) from tb_Business"));
-            Assert.Equal(1, Count("select count(*) from tb_Warehouse"));
+            Assert.Equal(2, Count("select count(*) from tb_Warehouse"));
             Assert.Equal(1, Count("select count(*) from tb_MyAccount"));
         });
     }
@@ -216,7 +216,7 @@ public class SystemTests
             Find<TextEdit>(form, "txtDBName").EditValue = db;
             form.DoSave(null);
             Assert.True(new bllDataSet().CheckNoExists(key));
-            Assert.Equal(1, Count("select count(*) from " + db + "..tb_Warehouse"));
+            Assert.Equal(2, Count("select count(*) from " + db + "..tb_Warehouse"));
 
             form.DoDelete(null);
             Assert.False(new bllDataSet().CheckNoExists(key));
