@@ -41,15 +41,16 @@ namespace Library.UserControls
             EditValue = value;
         }
 
-        /// <summary>勾选项的值，逗号分隔；没有勾选时为""；列表为空时为所设的值。</summary>
+        /// <summary>勾选项的值，逗号分隔；所设的值中不在列表里的保留；没有时为""。</summary>
         public object EditValue
         {
             get
             {
-                if (chkList.Items.Count == 0) return _Value;
-                List<string> values = new List<string>();
-                foreach (object item in chkList.CheckedItems)
-                    values.Add(item is DataRowView ? ConvertEx.ToString(((DataRowView)item)[_ValueMember]) : ConvertEx.ToString(item));
+                List<string> listed = new List<string>(), values = new List<string>();
+                foreach (object item in chkList.Items) listed.Add(ItemValue(item));
+                foreach (string value in _Value.Split(','))
+                    if (value != "" && !listed.Contains(value)) values.Add(value);
+                foreach (object item in chkList.CheckedItems) values.Add(ItemValue(item));
                 return string.Join(",", values.ToArray());
             }
             set
@@ -60,13 +61,16 @@ namespace Library.UserControls
                 _Setting = true;
                 for (int i = 0; i < chkList.Items.Count; i++)
                 {
-                    object item = chkList.Items[i];
-                    string itemValue = item is DataRowView ? ConvertEx.ToString(((DataRowView)item)[_ValueMember]) : ConvertEx.ToString(item);
-                    chkList.SetItemChecked(i, values.Contains(itemValue));
+                    chkList.SetItemChecked(i, values.Contains(ItemValue(chkList.Items[i])));
                 }
                 _Setting = false;
                 OnEditValueChanged();
             }
+        }
+
+        private string ItemValue(object item)
+        {
+            return item is DataRowView ? ConvertEx.ToString(((DataRowView)item)[_ValueMember]) : ConvertEx.ToString(item);
         }
 
         private void BeginInvokeChanged()
