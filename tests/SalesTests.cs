@@ -174,7 +174,7 @@ public class SalesTests
                 GridView sold = (GridView)Find<GridControl>(d, "gcDetail").MainView;
                 sold.FocusedRowHandle = Enumerable.Range(0, sold.RowCount).First(i => sold.GetRowCellValue(i, "GoodsID").ToString() == g2);
                 Find<DevExpress.XtraEditors.SimpleButton>(d, "btnOk").PerformClick();
-            }, () => detail.ActiveEditor.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<Button>()).First().PerformClick());
+            }, () => PressEditorButton(detail.ActiveEditor));
             detail.CloseEditor();
             form.DoSave(null);
             DataRow order = Saved(form);
@@ -229,7 +229,7 @@ public class SalesTests
                 orders.FocusedRowHandle = Enumerable.Range(0, orders.RowCount).First(i => orders.GetRowCellValue(i, "OrderID").ToString() == orderID);
                 trader = orders.GetFocusedRowCellValue("TraderName").ToString();
                 Find<DevExpress.XtraEditors.SimpleButton>(d, "btnOk").PerformClick();
-            }, () => link.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<Button>()).First().PerformClick());
+            }, () => PressEditorButton(link));
             Assert.Equal(Trader(customer)[tb_Trader.TraderName].ToString(), trader);
             form.DoSave(null);
             Assert.Equal(orderID, Saved(form)[tb_Business.ConnectedID].ToString());

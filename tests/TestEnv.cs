@@ -78,6 +78,12 @@ public static class TestEnv
         view.CloseEditor();
     }
 
+    /// <summary>Clicks the first button at the right side of a button editor, as a user does.</summary>
+    public static void PressEditorButton(Control editor)
+    {
+        editor.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<Button>()).First().PerformClick();
+    }
+
     /// <summary>Runs action; a dialog of type TDialog shown meanwhile is handed to onShown.</summary>
     public static void WhenShown<TDialog>(Action<TDialog> onShown, Action action) where TDialog : Form
     {
