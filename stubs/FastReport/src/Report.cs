@@ -305,7 +305,7 @@ namespace FastReport
         {
             foreach (PreparedText text in page.Texts)
             {
-                using (StringFormat format = new StringFormat { Alignment = text.Alignment, LineAlignment = StringAlignment.Center })
+                using (StringFormat format = new StringFormat { Alignment = text.Alignment, LineAlignment = StringAlignment.Center, FormatFlags = StringFormatFlags.NoClip })
                     graphics.DrawString(text.Text, text.Font, Brushes.Black, text.Bounds, format);
                 if (text.Border)
                     graphics.DrawRectangle(Pens.Black, text.Bounds.X, text.Bounds.Y, text.Bounds.Width, text.Bounds.Height);
