@@ -285,16 +285,17 @@ namespace Business
                     _StockLastReadDateTime = DateTime.Now;
 
                     //服务器端获取修改过的或新增的数据
-                    DataTable dt = new dalBaseDataDict(Loginer.CurrentUser).GetDataDictByTableName(tb_Goods.__TableName, StockLastUpdateDate);
+                    DataTable dt = new dalBaseDataDict(Loginer.CurrentUser).GetDataDictByTableName("tb_Stock", StockLastUpdateDate);
                     //易损耗数据，移除原有数据（删除或修改）
                     foreach (DataRow dr in dt.Rows)
-                        DeleteCacheRow("tb_Stock", tb_Goods.__KeyName, dr[tb_Goods.__KeyName].ToString());
+                        foreach (DataRow old in _Stock.Select(string.Format("GoodsID='{0}' and BatchNo='{1}' and WarehouseID='{2}'",
+                            dr["GoodsID"].ToString().Replace("'", "''"), dr["BatchNo"].ToString().Replace("'", "''"), dr["WarehouseID"].ToString().Replace("'", "''"))))
+                            _Stock.Rows.Remove(old);
                     
-                    DataTable stocks = new dalBaseDataDict(Loginer.CurrentUser).GetDataDictByTableName("tb_Stock", StockLastUpdateDate);
-                    if (stocks.Rows.Count > 0)
+                    if (dt.Rows.Count > 0)
                     {
                         _GoodsLastReadDateTime = DateTime.Now;
-                        foreach (DataRow dr in stocks.Rows)
+                        foreach (DataRow dr in dt.Rows)
                         {
                             _Stock.ImportRow(dr);
                             if ((ConvertEx.ToDateTime(dr["LastUpdateDate"]) > StockLastUpdateDate) || StockLastUpdateDate == null)
