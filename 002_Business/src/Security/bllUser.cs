@@ -445,27 +445,26 @@ namespace Business.Security
             {
                 AuthNodeTag tag = nodeChild.Tag as AuthNodeTag;
 
-                if (tag.MenuItem.Tag != null && tag.MenuItem.Tag is MenuItemTag)
+                // Items without a MenuItemTag are stored with module 0 (see AddAuthority).
+                bool hasMenuTag = tag.MenuItem.Tag != null && tag.MenuItem.Tag is MenuItemTag;
+                int moduleID    = hasMenuTag ? (tag.MenuItem.Tag as MenuItemTag).ModuleID : 0;
+                DataRow authRow = GetDataRowByMenuName(detailGroupAuths, moduleID, tag.AuthID);
+
+                tag.DataRow     =  authRow; 
+                nodeChild.Checked        = (authRow != null);
+
+                // A checked child forces its ancestors checked even when they have no row of
+                // their own. Saving then adds rows for those ancestors.
+                if (nodeChild.Checked)
+                    this.TreeNodeParentSelected(nodeChild, true);
+
+                // Form items stop the recursion here. Their children are action nodes.
+                if (hasMenuTag && tag.MenuType == MenuType.FMenuItem)
                 {
-                    int moduleID    = (tag.MenuItem.Tag as MenuItemTag).ModuleID;
-                    DataRow authRow = GetDataRowByMenuName(detailGroupAuths, moduleID, tag.AuthID);
-
-                    tag.DataRow     =  authRow; 
-                    nodeChild.Checked        = (authRow != null);
-
-                    // A checked child forces its ancestors checked even when they have no row of
-                    // their own. Saving then adds rows for those ancestors.
-                    if (nodeChild.Checked)
-                        this.TreeNodeParentSelected(nodeChild, true);
-
-                    // Form items stop the recursion here. Their children are action nodes.
-                    if (tag.MenuType == MenuType.FMenuItem)
-                    {
-                        this.ShowAction(nodeChild, authRow);
-                    }
-                    else if (nodeChild.Nodes.Count > 0)
-                        this.ShowGroupAuthorityChild(nodeChild, detailGroupAuths);
+                    this.ShowAction(nodeChild, authRow);
                 }
+                else if (nodeChild.Nodes.Count > 0)
+                    this.ShowGroupAuthorityChild(nodeChild, detailGroupAuths);
             }
         }
 
