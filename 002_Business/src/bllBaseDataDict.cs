@@ -209,7 +209,7 @@ namespace Business
                 }
                 if (CheckNoExistsInSummaryTable(tempDataTable.Rows[i][KeyFieldName].ToString())) continue;
                 DataRow NewRow = _SummaryTable.NewRow();
-                for (int j = 0; j < _SummaryTable.Columns.Count - 1; j++)
+                for (int j = 0; j < _SummaryTable.Columns.Count; j++)
                 {
                     if (tempDataTable.Columns.Contains(_SummaryTable.Columns[j].ColumnName.ToString()))
                     {
