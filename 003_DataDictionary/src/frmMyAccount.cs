@@ -68,6 +68,9 @@ namespace DataDictionary
         protected string _ReportDescription = null;
         protected DataTable _ReportDataTable = null;
 
+        // Set when a history query is asked for while another one is still running.
+        private bool _HistoryReloadPending = false;
+
         private DevExpress.XtraEditors.GroupControl groupHistory;
         private DevExpress.XtraEditors.PanelControl gcFindHistoryGroup;
         private System.Windows.Forms.LinkLabel linkLabelPrintHistory;
@@ -363,9 +366,9 @@ namespace DataDictionary
 
         private void LoadHistoty()
         {
-            // RunWorkerAsync throws while the worker is still running, so a second query click
-            // during a load is ignored.
-            if (bgWorkerLoadHistory.IsBusy) return;
+            // RunWorkerAsync throws while the worker is still running, so a query asked for
+            // during a load is run again once the current load completes.
+            if (bgWorkerLoadHistory.IsBusy) { _HistoryReloadPending = true; return; }
             // An empty date box means no bound. The open ends become very early and very late
             // dates, so the query still gets a full range.
             DateTime From = (dateEditHisrotyFrom.EditValue == null) ? Convert.ToDateTime("1900-1-1") : dateEditHisrotyFrom.DateTime;
@@ -385,6 +388,12 @@ namespace DataDictionary
             // Completion can arrive after the form has closed. Binding to a disposed grid would
             // fail, so the result is dropped instead.
             if (this.IsDisposed || e.Cancelled) return;
+            if (_HistoryReloadPending)
+            {
+                _HistoryReloadPending = false;
+                LoadHistoty();
+                return;
+            }
             if (e.Error != null)
             {
                 MessageBox.Show(e.Error.ToString());
