@@ -109,6 +109,7 @@ namespace DataDictionary
 		private DevExpress.XtraEditors.TextEdit txtHistory_Balance;
         protected string _ReportDescription = null;
         protected System.Data.DataTable _ReportDataTable = null;
+        private bool _HistoryReloadPending = false;
 		private System.ComponentModel.IContainer components = null;
 		protected override void InitializeForm()
 		{
@@ -503,10 +504,13 @@ namespace DataDictionary
 		}
 		private void LoadHistoty()
 		{
-			// Repeated clicks during a load are dropped, not queued. The grid shows the first
-			// query's result.
+			// Requests made during a load are remembered, and the query runs again when the load
+			// finishes. The grid shows the latest query's result.
 			if (this.bgWorkerLoadHistory.IsBusy)
+			{
+				this._HistoryReloadPending = true;
 				return;
+			}
 			string[] args = new string[3];
 			// An empty date box means no limit, so a very early and a very late bound replace it.
 			DateTime startDate = (this.dateEditHisrotyFrom.EditValue == null ? System.Convert.ToDateTime("1900-1-1") : this.dateEditHisrotyFrom.DateTime);
@@ -525,6 +529,13 @@ namespace DataDictionary
 			// instead of touching disposed controls.
 			if (this.IsDisposed || e.Cancelled)
 				return;
+
+			if (this._HistoryReloadPending)
+			{
+				this._HistoryReloadPending = false;
+				this.LoadHistoty();
+				return;
+			}
 
 			if (e.Error != null)
 			{
