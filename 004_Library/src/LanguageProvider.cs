@@ -475,15 +475,37 @@ namespace Library
             foreach (TreeListNode node in treeView.Nodes)
             {
 
-                // TreeList nodes are looked up by their current "Text" value, not by a name. After
-                // one switch the text is already translated and no longer matches an ISID, so a
-                // later switch leaves these nodes unchanged unless their text is reset first.
-                node["Text"] = GetLanguage(_CurrentLanguageType, node["Text"].ToString());
+                // TreeList nodes are looked up by their current "Text" value, not by a name. Text
+                // already translated is mapped back to its ISID before the lookup.
+                node["Text"] = GetLanguage(_CurrentLanguageType, GetTreeListISID(node["Text"].ToString()));
 
                 if (node.Nodes.Count > 0)
                     SetLanToTreeViewSubNode(node);
 
             }
+        }
+
+        private static string GetTreeListISID(string text)
+        {
+            if (_Lans == null)
+                LoadLanguage();
+
+            foreach (DataRow row in _Lans.Rows)
+            {
+                if (row["ISID"].ToString() == text)
+                    return text;
+            }
+
+            foreach (DataRow row in _Lans.Rows)
+            {
+                foreach (DataColumn col in _Lans.Columns)
+                {
+                    if (row[col].ToString() == text)
+                        return row["ISID"].ToString();
+                }
+            }
+
+            return text;
         }
 
         private static void SetLanToTreeViewSubNode(TreeNode node)
@@ -508,7 +530,7 @@ namespace Library
         {
             foreach (TreeListNode subnode in node.Nodes)
             {
-                subnode["Text"] = GetLanguage(_CurrentLanguageType, subnode["Text"].ToString());
+                subnode["Text"] = GetLanguage(_CurrentLanguageType, GetTreeListISID(subnode["Text"].ToString()));
 
                 if (subnode.Nodes.Count > 0)
                     SetLanToTreeViewSubNode(subnode);
