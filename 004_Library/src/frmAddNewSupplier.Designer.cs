@@ -210,7 +210,7 @@ namespace Library
             this.txtTraderType.Properties.Caption = "同时也是客户";
             this.txtTraderType.Properties.ValueChecked = "CUS,SPL";
             this.txtTraderType.Properties.ValueGrayed = "";
-            this.txtTraderType.Properties.ValueUnchecked = "CUS";
+            this.txtTraderType.Properties.ValueUnchecked = "SPL";
             this.txtTraderType.Size = new System.Drawing.Size(123, 19);
             this.txtTraderType.TabIndex = 20;
             // 
