@@ -325,7 +325,8 @@ namespace Library
         protected virtual void SetEditMode()
         {
             _buttons.GetButtonByName("btnAdd").Enable   = false;
-            _buttons.GetButtonByName("btnPrint").Enable = false;
+            if (_buttons.GetButtonByName("btnPrint") != null)
+                _buttons.GetButtonByName("btnPrint").Enable = false;
             _buttons.GetButtonByName("btnSave").Enable  = true;
             _buttons.GetButtonByName("btnCancel").Enable= true;
             _buttons.GetButtonByName("btnExport").Enable= false;
@@ -345,10 +346,13 @@ namespace Library
             _buttons.GetButtonByName("btnAdd").Enable   = _AllowDataOperate && ButtonAuthorized(1);
             // The print drop-down stays usable if either print bit is granted, so design alone
             // still opens the menu.
-            _buttons.GetButtonByName("btnPrint").Enable = ButtonAuthorized(32) || ButtonAuthorized(64);
-            _buttons.GetButtonByName("btnPrintDirect").Enable = hasData && ButtonAuthorized(32);
-            _buttons.GetButtonByName("btnPrintPreview").Enable = hasData && ButtonAuthorized(32);
-            _buttons.GetButtonByName("btnPrintDesign").Enable = ButtonAuthorized(64);
+            if (_buttons.GetButtonByName("btnPrint") != null)
+            {
+                _buttons.GetButtonByName("btnPrint").Enable = ButtonAuthorized(32) || ButtonAuthorized(64);
+                _buttons.GetButtonByName("btnPrintDirect").Enable = hasData && ButtonAuthorized(32);
+                _buttons.GetButtonByName("btnPrintPreview").Enable = hasData && ButtonAuthorized(32);
+                _buttons.GetButtonByName("btnPrintDesign").Enable = ButtonAuthorized(64);
+            }
             _buttons.GetButtonByName("btnExport").Enable = hasData;
             _buttons.GetButtonByName("btnSave"  ).Enable = false;
             _buttons.GetButtonByName("btnCancel").Enable = false;
@@ -588,13 +592,11 @@ namespace Library
         }
 
         /// <summary>
-        /// Saving leaves edit mode first, then approves the current document. The toolbar is
-        /// refreshed again only when approval succeeds.
+        /// Saving approves the current document. Edit mode is left and the toolbar is
+        /// refreshed only when approval succeeds.
         /// </summary>
         public virtual void DoSave(IButtonInfo sender)
         {
-            _UpdateType = UpdateType.None;
-            SetViewMode();
             FocusEditor();
             DoApproval(sender);
         }
@@ -613,6 +615,7 @@ namespace Library
             string message = _BLL.ApprovalBusiness(dr);
             if (message.IndexOf("成功")>-1)
             {
+                _UpdateType = UpdateType.None;
                 SetViewMode();
             }
             else
