@@ -337,7 +337,11 @@ namespace Library
             // failed rows.
             dv.RowFilter = "Remark not like '成功%'";
             if (dv.ToTable().Rows.Count > 0)
-                NPOIExcelHelper.DataSetToExcel(dv.ToTable().DataSet, _gridView, null);
+            {
+                DataSet dsLog = new DataSet();
+                dsLog.Tables.Add(dv.ToTable());
+                NPOIExcelHelper.DataSetToExcel(dsLog, _gridView, null);
+            }
             else
                 Msg.ShowInformation("全部导入，敬请放心！");
         }
