@@ -252,6 +252,7 @@ namespace Library
                 }
                 System.Threading.Thread.Sleep(50);
                 UpdateType updateType = UpdateType.None;
+                DataRow[] dataDetailRows = null;
                 _BLL.GetBusinessByKey(BusinessID,true);
 
                 if (_BLL.BusinessTables[Models.tb_Business.__TableName].Rows.Count > 0)
@@ -260,20 +261,21 @@ namespace Library
                 else
                 {
                     #region 明细行数据
-                    DataRow[] dataDetailRows = _dataSource.Select("1=1");
+                    dataDetailRows = getOrderDetailRows(_dataSource_Orders.Rows[i]);
                     if (dataDetailRows.Length > 0)
                     {
                         _BLL.NewBusiness();
 
                         foreach (DataRow dataDetailRow in dataDetailRows)
                         {
-                            // Lines with a blank goods code are left out of the document.
-                            if (dataDetailRow[Models.tb_BusinessDetail.GoodsID].ToString().Trim() == "")
+                            // Lines with a blank or unknown goods code, or a zero quantity, are left out of the document.
+                            string goodsID = this.getGoodsID(dataDetailRow[Models.tb_BusinessDetail.GoodsID].ToString().Trim());
+                            if (dataDetailRow[Models.tb_BusinessDetail.GoodsID].ToString().Trim() == "" || goodsID == "" || dataDetailRow["Remark"].ToString().StartsWith("警告,请输入正确的数量"))
                             {
                                 continue;
                             }
                             DataRow row = _BLL.BusinessTables[Models.tb_BusinessDetail.__TableName].NewRow();
-                            row[Models.tb_BusinessDetail.GoodsID] = dataDetailRow[Models.tb_BusinessDetail.GoodsID].ToString().Trim();
+                            row[Models.tb_BusinessDetail.GoodsID] = goodsID;
                             row[Models.tb_BusinessDetail.Price] = ConvertEx.ToDecimal(dataDetailRow[Models.tb_BusinessDetail.Price].ToString().Trim());
 
                             if (_CurrentBusinessFormName == "frmBusinessPO" || _CurrentBusinessFormName == "frmBusinessSO" || _CurrentBusinessFormName == "frmBusinessCS")
@@ -322,13 +324,13 @@ namespace Library
 
                     if (TraderTel == "" || String.IsNullOrEmpty(TraderTel))
                     {
-                        TraderTel = getTraderTel(_dataSource.Rows[i][Models.tb_Business.TraderID].ToString().Trim());
+                        TraderTel = getTraderTel(_dataSource_Orders.Rows[i][Models.tb_Business.TraderID].ToString().Trim());
                     }
                     _BLL.DataBindRow["TraderTel"] = TraderTel;
 
                     if (TraderAddress == "" || String.IsNullOrEmpty(TraderAddress))
                     {
-                        TraderAddress = getTraderAddress(_dataSource.Rows[i][Models.tb_Business.TraderID].ToString().Trim());
+                        TraderAddress = getTraderAddress(_dataSource_Orders.Rows[i][Models.tb_Business.TraderID].ToString().Trim());
                     }
                     _BLL.DataBindRow["TraderAddress"] = TraderAddress;
                    
@@ -383,7 +385,8 @@ namespace Library
                     }
                     else
                     {
-                        _dataSource.Rows[i]["Remark"] = "失败,导入数据" + result.Description;
+                        foreach (DataRow dataDetailRow in dataDetailRows)
+                            if (dataDetailRow["Remark"].ToString().StartsWith("成功")) dataDetailRow["Remark"] = "失败,导入数据" + result.Description;
                     }
                    
                     updateType = UpdateType.None;
@@ -497,6 +500,7 @@ namespace Library
             frmAddDialog.chkIsNewGoods.Checked = IsEnabled;
             if (!IsEnabled) frmAddDialog.chkIsNewGoods.Checked = false;
             if(!IsEnabled) frmAddDialog.labIsNewGoods.Visible = true;
+            authorities = 0;
             dataRow = SystemAuthentication.UserAuthorities.Select(string.Format("AuthorityID='{0}' ", "menuItemCustomer"));
             if (dataRow != null && dataRow.Length > 0) authorities = ConvertEx.ToInt(dataRow[0][Models.tb_MyUserRole.Authorities]);
             IsEnabled = Loginer.CurrentUser.IsAdmin() || (authorities & 1) == 1;
@@ -504,6 +508,7 @@ namespace Library
             frmAddDialog.chkIsTrader.Checked = IsEnabled;
             if (!IsEnabled) frmAddDialog.chkIsTrader.Checked = false;
             if(!IsEnabled) frmAddDialog.labIsTrader.Visible = true;
+            authorities = 0;
             dataRow = SystemAuthentication.UserAuthorities.Select(string.Format("AuthorityID='{0}' ", "menuItemStockOut"));
             if (dataRow != null && dataRow.Length > 0) authorities = ConvertEx.ToInt(dataRow[0][Models.tb_MyUserRole.Authorities]);
             IsEnabled = Loginer.CurrentUser.IsAdmin() || (authorities & 8) == 8;
@@ -522,6 +527,22 @@ namespace Library
             // Doubles single quotes so the value is taken as a DataTable.Select string literal,
             // e.g. O'Brien → O''Brien.
             return value == null ? "" : value.Replace("'", "''");
+        }
+        /// <summary>
+        /// 取订单对应的明细行
+        /// </summary>
+        private DataRow[] getOrderDetailRows(DataRow orderRow)
+        {
+            System.Collections.Generic.List<DataRow> rows = new System.Collections.Generic.List<DataRow>();
+            foreach (DataRow detailRow in _dataSource.Rows)
+            {
+                if (detailRow["HappenDay"].ToString() == orderRow["HappenDay"].ToString()
+                    && detailRow["WarehouseID"].ToString() == orderRow["WarehouseID"].ToString()
+                    && detailRow["TraderID"].ToString() == orderRow["TraderID"].ToString()
+                    && !detailRow["Remark"].ToString().StartsWith("成功"))
+                    rows.Add(detailRow);
+            }
+            return rows.ToArray();
         }
         /// <summary>
         /// 按仓库名称或编号查询仓库编号
@@ -667,7 +688,11 @@ namespace Library
             // rows left blank. Sorting by Remark descending groups rows with the same outcome.
             dv.RowFilter = "Remark not like '成功%'";
             if (dv.ToTable().Rows.Count > 0)
-                NPOIExcelHelper.DataSetToExcel(dv.ToTable().DataSet, this._gridView, this._gridView2);
+            {
+                DataSet ds = new DataSet();
+                ds.Tables.Add(dv.ToTable());
+                NPOIExcelHelper.DataSetToExcel(ds, this._gridView, this._gridView2);
+            }
             else Msg.ShowInformation("全部导入，敬请放心！");
         }
     }
