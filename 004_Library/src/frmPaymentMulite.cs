@@ -122,6 +122,7 @@ namespace Library
             frmPaymentMulite frmChild = new frmPaymentMulite();
             frmChild.OutstandingType = type;
             frmChild.cmbType.Enabled = (OutstandingType.None == type);
+            frmChild.txtTrader.EditValue = customerCode;
             // Fills the grid before the dialog opens when a customer code is given. Otherwise the
             // grid starts empty.
             if (!string.IsNullOrEmpty(customerCode)) frmChild.btnQuery_Click(frmChild.btnQuery, new EventArgs());
@@ -175,13 +176,13 @@ namespace Library
                 Cursor.Current = Cursors.WaitCursor;
                 this.btnQuery.Enabled = false;
 
-                // The query reads _Type and not the combo text. A type of None therefore searches
-                // receivables.
+                // The query reads the combo selection, which the OutstandingType setter keeps in
+                // step with _Type. No selection therefore searches receivables.
                 string type = "AR";
-                if (_Type == OutstandingType.AR) type = "AR";
-                else if (_Type == OutstandingType.AP) type = "AP";
-                else if (_Type == OutstandingType.DG) type = "DG";
-                else if (_Type == OutstandingType.DP) type = "DP";
+                if (cmbType.SelectedIndex == 0) type = "AR";
+                else if (cmbType.SelectedIndex == 1) type = "AP";
+                else if (cmbType.SelectedIndex == 2) type = "DG";
+                else if (cmbType.SelectedIndex == 3) type = "DP";
 
                 DataTable dt = bllCommonService.SearchOutstanding(
                     ConvertEx.ToString(txtTrader.EditValue),
