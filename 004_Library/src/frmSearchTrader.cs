@@ -88,10 +88,11 @@ namespace Library
                     // Doubling single quotes keeps the key inside the quoted literal, so a'b
                     // becomes a''b.
                     string key = keyString.Replace("'", "''");
-                    // This is an exact match on ID, name or phone against the whole trader cache,
-                    // with no type or InUse filter. Only a single hit skips the dialog; zero or
-                    // several hits open it.
-                    DataRow[] drs = DataDictCache.Cache.Trader.Select(" TraderID='"+key+"' or TraderName ='"+key+"' or Tel ='"+key+"'");
+                    // This is an exact match on ID, name or phone against the trader cache,
+                    // limited to the same trader types as the grid, with no InUse filter. Only a
+                    // single hit skips the dialog; zero or several hits open it.
+                    DataRow[] drs = DataDictCache.Cache.Trader.Select(" (TraderID='"+key+"' or TraderName ='"+key+"' or Tel ='"+key+"')"
+                        + (traderType == "SPL" ? " and TraderType like '%SPL%' " : " and (TraderType like '%CUS%' Or TraderType like '%VIP%') "));
                     if (drs.Length == 1)
                     {
                         frmSearch._ReturnRow = drs[0];
