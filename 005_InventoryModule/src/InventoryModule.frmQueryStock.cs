@@ -281,6 +281,8 @@ namespace InventoryModule
                     // Unit_Rate 12 gives 辅助库存数 round(25/12,2) = 2.08, so 2 packs and 25 - 2*12 = 1
                     // loose unit, shown as 2 packs then 1 unit. Both inputs are absolute values,
                     // so negative stock is split the same way.
+                    if (tempUnit_Rate != 0)
+                        tempUnit_Qty_s = Math.Floor(tempQty / tempUnit_Rate);
                     decimal tempUnit_Qty = tempQty - Math.Floor(tempUnit_Qty_s) * tempUnit_Rate;
                     tempUnit_Qty_s = Math.Floor(tempUnit_Qty_s);
                   
