@@ -557,8 +557,9 @@ namespace InventoryModule
                 // Every current line is removed, so the linked document replaces the lines instead
                 // of adding to them.
                 DataRow removeRow = this._BLL.CurrentBusiness.Tables[tb_BusinessDetail.__TableName].Rows[i];
-                this._BLL.CurrentBusiness.Tables[tb_BusinessDetail.__TableName].Rows.Remove(removeRow);
-                i--;
+                if (removeRow.RowState == DataRowState.Deleted) continue;
+                removeRow.Delete();
+                if (removeRow.RowState == DataRowState.Detached) i--;
             }
             // The linked number comes from the first selected row; all rows are taken to belong to
             // one source document.
