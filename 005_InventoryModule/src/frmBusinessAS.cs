@@ -192,7 +192,7 @@ namespace InventoryModule
             if (resultRow == null) return;
             int focusedRowHandle = gvDetailService.FocusedRowHandle;
             gvDetailService.SetRowCellValue(focusedRowHandle, colD_GoodsID_, Common.ConvertEx.ToString(resultRow[tb_BusinessDetail_Package.GoodsID]));
-            gvDetailService.SetRowCellValue(focusedRowHandle, colD_GoodsName_, Common.ConvertEx.ToString(resultRow[tb_BusinessDetail_Package.Remark]));
+            gvDetailService.SetRowCellValue(focusedRowHandle, colD_GoodsName_, Common.ConvertEx.ToString(resultRow[tb_Goods.GoodsName]));
             gvDetailService.SetRowCellValue(focusedRowHandle, colD_Color_, Common.ConvertEx.ToString(resultRow[tb_Goods.Color]));
             gvDetailService.SetRowCellValue(focusedRowHandle, colD_Specifications_, Common.ConvertEx.ToString(resultRow[tb_Goods.Specifications]));
             gvDetailService.SetRowCellValue(focusedRowHandle, colD_Unit_, Common.ConvertEx.ToString(resultRow[tb_Goods.Unit]));
@@ -555,8 +555,8 @@ namespace InventoryModule
         {
             // Index 0 appends at the end and 1 inserts at the focused position. An empty grid
             // always appends, since there is no row to insert before.
-            if (buttonIndex == 0) gvDetail.MoveLast();
-            if (gvDetail.RowCount == 0) buttonIndex = 0;
+            if (buttonIndex == 0) gridView.MoveLast();
+            if (gridView.RowCount == 0) buttonIndex = 0;
 
             if (gridView == gvDetail)
             {
