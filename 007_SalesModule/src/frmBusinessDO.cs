@@ -265,7 +265,7 @@ namespace SalesModule
                 decimal oldSumMoney = ConvertEx.ToDecimal(txtAmount.EditValue);
                 decimal oldDiscount = iAmount / oldSumMoney;
                 decimal iQty = ConvertEx.ToDecimal(gvDetail.GetRowCellValue(i, colD_Qty));
-                decimal iPrice = ConvertEx.ToDecimal(oldDiscount * NewMoney / iQty);
+                decimal iPrice = iQty == 0 ? ConvertEx.ToDecimal(gvDetail.GetRowCellValue(i, colD_Price)) : ConvertEx.ToDecimal(oldDiscount * NewMoney / iQty);
                 SumMoney -= ConvertEx.ToDecimalAmount(oldDiscount * NewMoney);
                 gvDetail.SetRowCellValue(i, colD_Price, ConvertEx.ToDecimal(iPrice));
                 gvDetail.SetRowCellValue(i, colD_Amount, ConvertEx.ToDecimalAmount(oldDiscount * NewMoney));
@@ -282,8 +282,9 @@ namespace SalesModule
                 }
             }
             //最后一行处理
-            gvDetail.SetRowCellValue(gvDetail.RowCount - 1, colD_Price, SumMoney
-                / ConvertEx.ToDecimal(gvDetail.GetRowCellValue(gvDetail.RowCount - 1, colD_Qty)));
+            decimal lastQty = ConvertEx.ToDecimal(gvDetail.GetRowCellValue(gvDetail.RowCount - 1, colD_Qty));
+            if (lastQty != 0) gvDetail.SetRowCellValue(gvDetail.RowCount - 1, colD_Price, SumMoney / lastQty);
+            gvDetail.SetRowCellValue(gvDetail.RowCount - 1, colD_Amount, SumMoney);
 
             SetEditorBindingValue(txtAmount, NewMoney);
         }
