@@ -2045,6 +2045,7 @@ namespace SalesModule
                 if (gvDetail.GetRowCellValue(k, "GoodsID").ToString().Trim() != "")
                 {
                     decimal _TagPrice = Common.ConvertEx.ToDecimal(gvDetail.GetRowCellValue(k, colD_TagPrice));
+                    _Discount = decimal.One;
                     decimal _Price = Common.ConvertEx.ToDecimalRound(_Discount * _TagPrice);
                     decimal _DefaultPrice = _Price;
                     if (dtPrice != null)
