@@ -130,6 +130,7 @@ namespace SalesModule
                 }
 
                 intSucceedCount = intSucceedCount + 1;
+                gridView = resultRow[tb_Goods.AttributeCodes].ToString() == "Service" ? gvDetailServices : gvDetail;
                 // A service line takes the scanned amount and price, with Qty fixed at 1.
                 if (gridView.Name == gvDetailServices.Name)
                 {
@@ -158,12 +159,14 @@ namespace SalesModule
                     }
                     gridView.SetRowCellValue(FocusedRowHandle, "Discount", deDiscount);
                     gridView.SetRowCellValue(FocusedRowHandle, tb_BusinessDetail.Price, deSalePrice);
+                    gridView.SetRowCellValue(FocusedRowHandle, tb_BusinessDetail.Qty, ConvertEx.ToDecimal(resultRow[tb_BusinessDetail.Qty]));
                 }
                 gridView.SetRowCellValue(FocusedRowHandle, tb_Goods.GoodsID, ConvertEx.ToString(resultRow[tb_Goods.GoodsID]));
                 gridView.SetRowCellValue(FocusedRowHandle, tb_Goods.GoodsName, ConvertEx.ToString(resultRow[tb_Goods.GoodsName]));
                 gridView.SetRowCellValue(FocusedRowHandle, tb_Goods.TagPrice, ConvertEx.ToDecimal(resultRow[tb_Goods.TagPrice]));
             }
-            gridView.UpdateCurrentRow();
+            gvDetail.UpdateCurrentRow();
+            gvDetailServices.UpdateCurrentRow();
             // A -1 handle is reported as a repeated item number. The messages split successes from
             // repeats.
             if (intFalseCount == 0)
@@ -394,7 +397,7 @@ namespace SalesModule
 
         public virtual void BusinessDetailCallBack(DataTable resultDataTable)
         {
-            if (resultDataTable == null)
+            if (resultDataTable == null || resultDataTable.Rows.Count == 0)
                 return;
 
             // Header fields are taken from the first selected row of the linked order.
@@ -404,15 +407,16 @@ namespace SalesModule
             this.SetEditorBindingValue(this.txtCustomerTel, ConvertEx.ToString(resultDataTable.Rows[0][tb_Business.TraderTel]), true);
             this.SetEditorBindingValue(this.txtRemark, ConvertEx.ToString(resultDataTable.Rows[0]["BusinessRemark"]), true);
             _BLL.DataBindRow[tb_Business.TraderID] = ConvertEx.ToString(resultDataTable.Rows[0][tb_Business.TraderID]);
-            // The current detail lines are removed outright, not marked deleted, so the linked
-            // order's lines replace them. The index steps back after each removal.
+            // The current detail lines are deleted, so the linked order's lines replace them and
+            // stored lines are deleted on save. The index steps back after each new line goes.
             if (resultDataTable.Rows.Count > 0)
             {
                 for (int i = 0; i < _BLL.BusinessTables[tb_BusinessDetail.__TableName].Rows.Count; i++)
                 {
                     DataRow currentRow = _BLL.BusinessTables[tb_BusinessDetail.__TableName].Rows[i];
-                    _BLL.BusinessTables[tb_BusinessDetail.__TableName].Rows.Remove(currentRow);
-                    i--;
+                    if (currentRow.RowState == DataRowState.Deleted) continue;
+                    currentRow.Delete();
+                    if (currentRow.RowState == DataRowState.Detached) i--;
                 }
                 // The order's lines go through the scan import, so they get the same merge,
                 // discount and duplicate handling.
@@ -467,7 +471,7 @@ namespace SalesModule
 
                 decimal deQty = ConvertEx.ToDecimal(gvDetail.GetRowCellValue(i, colD_Qty));
 
-                decimal dealSalePrice = ConvertEx.ToDecimal(rate * NewMoney / deQty);
+                decimal dealSalePrice = deQty == 0 ? ConvertEx.ToDecimal(gvDetail.GetRowCellValue(i, colD_Price)) : ConvertEx.ToDecimal(rate * NewMoney / deQty);
                 processedMoney -= ConvertEx.ToDecimalAmount(rate * NewMoney);
 
                 gvDetail.SetRowCellValue(i, colD_Price, ConvertEx.ToDecimal(dealSalePrice));
@@ -483,8 +487,10 @@ namespace SalesModule
                 }
             }
 
-            // The remainder goes into the last row's price, as remainder / Qty.
-            gvDetail.SetRowCellValue(gvDetail.RowCount - 1, colD_Price, processedMoney / ConvertEx.ToDecimal(gvDetail.GetRowCellValue(gvDetail.RowCount - 1, colD_Qty)));
+            // The remainder goes into the last row's amount, and into its price as remainder / Qty.
+            decimal lastQty = ConvertEx.ToDecimal(gvDetail.GetRowCellValue(gvDetail.RowCount - 1, colD_Qty));
+            if (lastQty != 0) gvDetail.SetRowCellValue(gvDetail.RowCount - 1, colD_Price, processedMoney / lastQty);
+            gvDetail.SetRowCellValue(gvDetail.RowCount - 1, colD_Amount, processedMoney);
             this.SetEditorBindingValue(this.txtAmount, NewMoney);
         }
 
