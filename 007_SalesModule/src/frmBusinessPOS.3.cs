@@ -165,14 +165,14 @@ namespace SalesModule
             int currentFocusedRowHandle = detailView.FocusedRowHandle;
 
             //判断是否录入重复商品
-            for (int i = 0; i < gvDetail.RowCount; i++)
+            for (int i = 0; i < detailView.RowCount; i++)
             {//重复检查：判断GoodsID与BatchNo是否重复
                 // A duplicate is the same GoodsID and BatchNo, ignoring case. Only the grid side
                 // is trimmed. The focused row is skipped unless locating, a result with an empty
                 // GoodsID never matches, and only the first match is handled.
-                if (gvDetail.GetRowCellValue(i, tb_BusinessDetail.GoodsID).ToString().ToUpper().Trim() == Common.ConvertEx.ToString(resultRow[tb_BusinessDetail.GoodsID]).ToUpper()
-                    && gvDetail.GetRowCellValue(i, tb_BusinessDetail.BatchNo).ToString().ToUpper().Trim() == Common.ConvertEx.ToString(resultRow[tb_BusinessDetail.BatchNo]).ToUpper()
-                    && (gvDetail.FocusedRowHandle != i || IsLocateOrAskLocate) && !string.IsNullOrEmpty(Common.ConvertEx.ToString(resultRow[tb_Goods.GoodsID])))
+                if (detailView.GetRowCellValue(i, tb_BusinessDetail.GoodsID).ToString().ToUpper().Trim() == Common.ConvertEx.ToString(resultRow[tb_BusinessDetail.GoodsID]).ToUpper()
+                    && detailView.GetRowCellValue(i, tb_BusinessDetail.BatchNo).ToString().ToUpper().Trim() == Common.ConvertEx.ToString(resultRow[tb_BusinessDetail.BatchNo]).ToUpper()
+                    && (detailView.FocusedRowHandle != i || IsLocateOrAskLocate) && !string.IsNullOrEmpty(Common.ConvertEx.ToString(resultRow[tb_Goods.GoodsID])))
                 {
                     if (IsLocateOrAskLocate)
                     {
@@ -183,8 +183,8 @@ namespace SalesModule
                         detailView.FocusedRowHandle = i;
 
                         //同时定位到选中行
-                        String Goods_GoodsID = gvDetail.GetRowCellValue(i, "GoodsID").ToString();
-                        String Goods_AttributeCodes = gvDetail.GetRowCellValue(i, "AttributeCodes").ToString();
+                        String Goods_GoodsID = detailView.GetRowCellValue(i, "GoodsID").ToString();
+                        String Goods_AttributeCodes = detailView.GetRowCellValue(i, "AttributeCodes").ToString();
                         int i2 = 0;
                         if (Goods_AttributeCodes == "Service")
                         {
@@ -225,11 +225,11 @@ namespace SalesModule
                     }
                     else if (Common.Msg.AskQuestion("您选择的商品信息[" + Common.ConvertEx.ToString(resultRow[tb_Goods.GoodsName]) + "/" + Common.ConvertEx.ToString(resultRow[tb_BusinessDetail.GoodsID]) + "/" + Common.ConvertEx.ToString(resultRow[tb_BusinessDetail.BatchNo]) + "]与第" + (i + 1).ToString() + "行重复，是否定位到该行？"))
                     {
-                        gvDetail.FocusedRowHandle = i;
+                        detailView.FocusedRowHandle = i;
 
                         //同时定位到选中行
-                        String Goods_GoodsID = gvDetail.GetRowCellValue(i, "GoodsID").ToString();
-                        String Goods_AttributeCodes = gvDetail.GetRowCellValue(i, "AttributeCodes").ToString();
+                        String Goods_GoodsID = detailView.GetRowCellValue(i, "GoodsID").ToString();
+                        String Goods_AttributeCodes = detailView.GetRowCellValue(i, "AttributeCodes").ToString();
                         int i2 = 0;
                         if (Goods_AttributeCodes == "Service")
                         {
