@@ -187,6 +187,8 @@ namespace SalesModule
                 }
                 if (!string.IsNullOrEmpty(Common.ConvertEx.ToString(txt_Customer.EditValue)))
                     sb.Append(" and tb_Business.TraderID = '" + txt_Customer.EditValue.ToString().Replace("'", "''") + "' ");
+                if (!string.IsNullOrEmpty(Common.ConvertEx.ToString(txt_CreatedBy.EditValue)))
+                    sb.Append(" and tb_Business.CreatedBy = '" + txt_CreatedBy.EditValue.ToString().Replace("'", "''") + "' ");
                 // Style 112 turns HappenDay into yyyymmdd text, so both bounds compare whole days
                 // and ignore the time of day. An empty date editor stays at DateTime.MinValue and
                 // adds no bound.
