@@ -262,9 +262,8 @@ namespace Server.DataAccess
             // null flag counts as unfinished.
             SqlStr.Append("select *,Amount_Balance from tb_Business  LEFT OUTER JOIN tb_Trader ON tb_Business.TraderID = tb_Trader.TraderID where ((isnull(Amount,0)-isnull(Amount_Payment,0))<>0) and (FinishFlag <> 'Y' or FinishFlag is null) ");
             SqlCommandBase cmd = SqlBuilder.BuildSqlCommandBase(SqlStr.ToString());
-            // This query runs against the system database named on the instance's login, not the
-            // data database.
-            return DataProvider.Instance.GetDataSet(_Loginer.SysDBName, cmd.SqlCommand);
+            // This query runs against the data database named on the instance's login.
+            return DataProvider.Instance.GetDataSet(_Loginer.DataDBName, cmd.SqlCommand);
         }
 
         #region 取得当前客户上次采购明细
@@ -280,7 +279,7 @@ namespace Server.DataAccess
             SqlStr.Append(" and TraderID=@TraderID");
             // Only the detail with the highest isid per trader, goods and batch is kept, so each
             // goods and batch pair gives one row: the most recent posted price.
-            SqlStr.Append(" and a.isid = (select max(b.isid)  from tb_BusinessDetail b inner join tb_Business b1 on b.OrderID = b1.OrderID where AppFlag = 'Y' and a1.TraderID = b1.TraderID and a.GoodsID = b.GoodsID and a.BatchNo = b.BatchNo ) ");
+            SqlStr.Append(" and a.isid = (select max(b.isid)  from tb_BusinessDetail b inner join tb_Business b1 on b.OrderID = b1.OrderID where AppFlag = 'Y' and a1.TraderID = b1.TraderID and a.GoodsID = b.GoodsID and isnull(a.BatchNo,'') = isnull(b.BatchNo,'') ) ");
             SqlCommandBase cmd = SqlBuilder.BuildSqlCommandBase(SqlStr.ToString());
             cmd.SqlCommand.Parameters.AddWithValue("@TraderID", TraderID ?? string.Empty);
             return DataProvider.Instance.GetTable(Common.Loginer.CurrentUser.DataDBName, cmd.SqlCommand, "tb_TraderLatelyGoodsPrice");
@@ -331,9 +330,8 @@ namespace Server.DataAccess
             // the style 20 value.
             SqlStr.Append("and Convert(varchar,getdate(),20)<=isnull(Convert(varchar,FinishDate,20),'299912310000') ");
             SqlStr.Append(" and AppFlag='Y'");
-            // A null FinishFlag fails this comparison, so only rows with a non-null flag other
-            // than 'Y' are returned.
-            SqlStr.Append(" and FinishFlag <> 'Y' ");
+            // A null FinishFlag counts as unfinished, so only rows flagged 'Y' are excluded.
+            SqlStr.Append(" and (FinishFlag <> 'Y' or FinishFlag is null) ");
             SqlStr.Append(" and WarehouseID=@WarehouseID");
             SqlStr.Append(" Order By HappenDay desc,tb_BusinessDetail.OrderID desc,GoodsID");
             SqlCommandBase cmd = SqlBuilder.BuildSqlCommandBase(SqlStr.ToString());
