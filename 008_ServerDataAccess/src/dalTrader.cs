@@ -59,8 +59,8 @@ namespace Server.DataAccess
 
             if (futureBirthdayByDay > 0)
             {
-                sb.Append(" and right(Convert(varchar," + tb_Trader.Birthday + ",112),4)>=right(Convert(varchar,getdate(),112),4) and ("+
-                    "Convert(int,'1000'+right(Convert(varchar," + tb_Trader.Birthday + ",112),4)) - Convert(int,'1000'+right(Convert(varchar,getdate(),112),4)))<=" + futureBirthdayByDay.ToString());
+                sb.Append(" and (DATEDIFF(day,getdate(),DATEADD(year,DATEDIFF(year," + tb_Trader.Birthday + ",getdate())," + tb_Trader.Birthday + ")) between 0 and " + futureBirthdayByDay.ToString() +
+                    " or DATEDIFF(day,getdate(),DATEADD(year,DATEDIFF(year," + tb_Trader.Birthday + ",getdate())+1," + tb_Trader.Birthday + ")) between 0 and " + futureBirthdayByDay.ToString() + ")");
             }
 
             if (docDateFrom > DateTime.MinValue)
