@@ -27,6 +27,7 @@ namespace DataDictionary
         /// 查询历史交易明细
         /// </summary>
         protected DataTable _ReportDataTable = null;
+        private bool _HistoryReloadPending = false;
 
         public frmCustomer()
         {
@@ -544,9 +545,13 @@ namespace DataDictionary
 
         private void LoadHistoty()
         {
-            // RunWorkerAsync throws while the worker is still running, so a repeated click or view
-            // during a load is ignored instead.
-            if (this.bgWorkerLoadHistory.IsBusy) return;
+            // RunWorkerAsync throws while the worker is still running, so a query asked for during
+            // a load is run again once the current load completes.
+            if (this.bgWorkerLoadHistory.IsBusy)
+            {
+                this._HistoryReloadPending = true;
+                return;
+            }
 
             // An empty "from" date falls back to 1900-1-1 and an empty "to" date to 2999-12-25, so
             // a cleared editor means no limit on that side.
@@ -566,6 +571,13 @@ namespace DataDictionary
             // The form may have been closed while the query ran; touching its controls then must
             // be avoided.
             if (this.IsDisposed || e.Cancelled) return;
+
+            if (this._HistoryReloadPending)
+            {
+                this._HistoryReloadPending = false;
+                this.LoadHistoty();
+                return;
+            }
 
             if (e.Error != null)
             {
