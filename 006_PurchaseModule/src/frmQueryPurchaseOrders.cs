@@ -169,6 +169,8 @@ namespace PurchaseModule
             // An empty or null supplier means no supplier filter.
             if (!string.IsNullOrEmpty(ConvertEx.ToString(txt_Supplier.EditValue))) 
                 cmdText.Append(" and tb_Business.TraderID = '" + txt_Supplier.EditValue.ToString().Replace("'", "''") + "' ");
+            if (!string.IsNullOrEmpty(ConvertEx.ToString(txt_CreatedBy.EditValue)))
+                cmdText.Append(" and tb_Business.CreatedBy = '" + txt_CreatedBy.EditValue.ToString().Replace("'", "''") + "' ");
             // Style 112 renders the date as yyyymmdd text, so the string comparison is by calendar
             // day with the time of day ignored. Both bounds are inclusive. An empty date editor
             // gives DateTime.MinValue, which skips the bound.
