@@ -177,7 +177,7 @@ public class MasterDataTests
         return result.Substring(0, 10);
     }
 
-    private static T Field<T>(object owner, string name)
+    internal static T Field<T>(object owner, string name)
     {
         for (Type t = owner.GetType(); t != null; t = t.BaseType)
         {
@@ -215,7 +215,7 @@ public class MasterDataTests
     }
 
     /// <summary>Runs step on the UI thread against the first shown form of that type name until it returns true.</summary>
-    private static void OnDialog(string typeName, Func<Form, bool> step)
+    internal static void OnDialog(string typeName, Func<Form, bool> step)
     {
         new Thread(() =>
         {

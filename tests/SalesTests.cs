@@ -206,6 +206,61 @@ public class SalesTests
     }
 
     [Fact]
+    public void ImportedSheetGivesEachCustomersOrderOnlyItsOwnLines()
+    {
+        string c1 = NewCustomer(), c2 = NewCustomer(), g1 = NewGoods(0m), g2 = NewGoods(0m);
+        string g2Name = new bllGoods("Goods").GetDataByKey(g2).Rows[0][tb_Goods.GoodsName].ToString();
+        string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), UniqueId("SO") + ".xls");
+        NPOI.HSSF.UserModel.HSSFWorkbook book = new NPOI.HSSF.UserModel.HSSFWorkbook();
+        NPOI.SS.UserModel.ISheet sheet = book.CreateSheet("SO");
+        string day = DateTime.Today.ToString("yyyy-MM-dd");
+        string[][] cells = { new[] { "订货日期", "客户名称", "仓库仓位", "商品编号", "订货单价", "订货数量" },
+            new[] { day, c1, "W01", g1, "10", "2" }, new[] { day, c2, "W01", g2Name, "10", "3" } };
+        for (int r = 0; r < cells.Length; r++)
+        {
+            NPOI.SS.UserModel.IRow row = sheet.CreateRow(r);
+            for (int c = 0; c < cells[r].Length; c++)
+                if (r > 0 && c >= 4) row.CreateCell(c).SetCellValue(double.Parse(cells[r][c])); else row.CreateCell(c).SetCellValue(cells[r][c]);
+        }
+        using (System.IO.FileStream stream = System.IO.File.Create(file)) book.Write(stream);
+
+        frmBusinessSO form = Open<frmBusinessSO>("menuSalesOrder");
+        try
+        {
+            MasterDataTests.OnDialog("DialogForm", d =>
+            {
+                object dialog = d.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(d);
+                MasterDataTests.Field<ComboBox>(dialog, "fileNameComboBox").Text = file;
+                MasterDataTests.Field<Button>(dialog, "openSaveButton").PerformClick();
+                return true;
+            });
+            bool started = false;
+            MasterDataTests.OnDialog("frmImportOrdersFromExcel", d =>
+            {
+                DevExpress.XtraEditors.SimpleButton run = MasterDataTests.Field<DevExpress.XtraEditors.SimpleButton>(d, "bnAsync");
+                bool done = run.Text == "已完成" && !Application.OpenForms.Cast<Form>().Any(o => o.GetType().Name.Contains("MessageBox"));
+                if (done || !started) run.PerformClick();
+                started = true;
+                return done;
+            });
+            form.DoMultiImport(null);
+        }
+        finally { form.Close(); }
+
+        bllBusiness bll = new bllBusiness("frmBusinessSO", 0);
+        foreach (var expected in new[] { Tuple.Create(c1, g1, 2m), Tuple.Create(c2, g2, 3m) })
+        {
+            DataTable orders = bll.QueryBySql("select OrderID from tb_Business where TraderID='" + expected.Item1 + "'");
+            Assert.Equal(1, orders.Rows.Count);
+            DataSet saved = bll.GetBusinessByKey(orders.Rows[0][0].ToString(), false);
+            DataRow line = Assert.Single(saved.Tables[tb_BusinessDetail.__TableName].Rows.Cast<DataRow>());
+            Assert.Equal(expected.Item2, line[tb_BusinessDetail.GoodsID].ToString());
+            Assert.Equal(expected.Item3, ConvertEx.ToDecimal(line[tb_BusinessDetail._Qty]));
+            Assert.Equal(expected.Item3 * 10m, ConvertEx.ToDecimal(saved.Tables[tb_Business.__TableName].Rows[0][tb_Business._Amount]));
+        }
+    }
+
+    [Fact]
     public void DeliveryTakesTheLinesOfAnApprovedSalesOrder()
     {
         string customer = NewCustomer(), goods = NewGoods(10m);
