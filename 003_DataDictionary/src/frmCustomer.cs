@@ -231,9 +231,9 @@ namespace DataDictionary
 
             this.chkInUse.Enabled = base.IsAddOrEditMode;
 
-            ((RepositoryItemTextEdit)this.txtBalance.Properties).ReadOnly = true;
-            ((RepositoryItemTextEdit)this.txtTradeTimes.Properties).ReadOnly = true;
-            ((RepositoryItemTextEdit)this.txtTradeAmount.Properties).ReadOnly = true;
+            this.txtBalance.Properties.ReadOnly = true;
+            this.txtTradeTimes.Properties.ReadOnly = true;
+            this.txtTradeAmount.Properties.ReadOnly = true;
 
             // In Add mode the buttons on the balance and trade-count fields are hidden, because a
             // new record has no figures behind them yet.

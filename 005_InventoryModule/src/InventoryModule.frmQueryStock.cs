@@ -270,12 +270,12 @@ namespace InventoryModule
                         this.tempTable.Columns.Contains("单位比率") && this.tempTable.Columns.Contains("单位") &&
                         this.tempTable.Columns.Contains("计件单位"))
                 {
-                    string tempGoodsID = Convert.ToString(((DevExpress.XtraGrid.Views.Grid.GridView)this.gvSummary).GetRowCellValue(e.RowHandle, (this.gvSummary).Columns["商品编号"]));
-                    decimal tempQty = Math.Abs(ConvertEx.ToDecimal(((DevExpress.XtraGrid.Views.Grid.GridView)this.gvSummary).GetRowCellValue(e.RowHandle, "库存数")));
-                    decimal tempUnit_Qty_s = Math.Abs(ConvertEx.ToDecimalRound(((DevExpress.XtraGrid.Views.Grid.GridView)this.gvSummary).GetRowCellValue(e.RowHandle, (this.gvSummary).Columns["辅助库存数"]), 2));
-                    string tempUnit = ConvertEx.ToString(((DevExpress.XtraGrid.Views.Grid.GridView)this.gvSummary).GetRowCellValue(e.RowHandle, "单位"));
-                    string tempUnit_Extend = ConvertEx.ToString(((DevExpress.XtraGrid.Views.Grid.GridView)this.gvSummary).GetRowCellValue(e.RowHandle, "计件单位"));
-                    decimal tempUnit_Rate = ConvertEx.ToDecimal(((DevExpress.XtraGrid.Views.Grid.GridView)this.gvSummary).GetRowCellValue(e.RowHandle, "单位比率"));
+                    string tempGoodsID = Convert.ToString(this.gvSummary.GetRowCellValue(e.RowHandle, this.gvSummary.Columns["商品编号"]));
+                    decimal tempQty = Math.Abs(ConvertEx.ToDecimal(this.gvSummary.GetRowCellValue(e.RowHandle, "库存数")));
+                    decimal tempUnit_Qty_s = Math.Abs(ConvertEx.ToDecimalRound(this.gvSummary.GetRowCellValue(e.RowHandle, this.gvSummary.Columns["辅助库存数"]), 2));
+                    string tempUnit = ConvertEx.ToString(this.gvSummary.GetRowCellValue(e.RowHandle, "单位"));
+                    string tempUnit_Extend = ConvertEx.ToString(this.gvSummary.GetRowCellValue(e.RowHandle, "计件单位"));
+                    decimal tempUnit_Rate = ConvertEx.ToDecimal(this.gvSummary.GetRowCellValue(e.RowHandle, "单位比率"));
 
                     // Split the stock into whole packs plus loose units. For example, Qty 25 with
                     // Unit_Rate 12 gives 辅助库存数 round(25/12,2) = 2.08, so 2 packs and 25 - 2*12 = 1
@@ -298,7 +298,7 @@ namespace InventoryModule
 
                         // The sign is read again from the raw 辅助库存数 because the Abs calls above
                         // drop it; a negative value gets a leading minus.
-                        if (ConvertEx.ToDecimalRound(((DevExpress.XtraGrid.Views.Grid.GridView)this.gvSummary).GetRowCellValue(e.RowHandle, (this.gvSummary).Columns["辅助库存数"]), 2) < 0)
+                        if (ConvertEx.ToDecimalRound(this.gvSummary.GetRowCellValue(e.RowHandle, this.gvSummary.Columns["辅助库存数"]), 2) < 0)
                             e.DisplayText = "-" + e.DisplayText;
 
                         e.Appearance.ForeColor = Color.Gray;

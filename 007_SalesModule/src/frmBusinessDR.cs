@@ -2088,7 +2088,7 @@ namespace SalesModule
 
                 // The accepted range is 0 to 999999 inclusive. Anything else restores the previous
                 // cell value and leaves the row untouched.
-                if (QTY < 0 || QTY > new decimal((int)999999))
+                if (QTY < 0 || QTY > new decimal(999999))
                 {
                     System.Windows.Forms.MessageBox.Show("请输入正确的数字[0 - 999999]", "警告", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation, System.Windows.Forms.MessageBoxDefaultButton.Button1);
                     (sender as DevExpress.XtraEditors.ButtonEdit).EditValue = (sender as DevExpress.XtraEditors.ButtonEdit).OldEditValue;

@@ -379,7 +379,7 @@ namespace SalesModule
                     // price.
                     if (deSalePrice > 0)
                     {
-                        gvDetail.SetRowCellValue(i, colD_Discount, dePrice > 0 ? ConvertEx.ToDecimalRound((decimal)deSalePrice / (decimal)dePrice, 2) : (decimal)1.00);
+                        gvDetail.SetRowCellValue(i, colD_Discount, dePrice > 0 ? ConvertEx.ToDecimalRound(deSalePrice / dePrice, 2) : (decimal)1.00);
                         gvDetail.SetRowCellValue(i, colD_Price, deSalePrice);
                         decimal dQty = ConvertEx.ToDecimal(gvDetail.GetRowCellValue(i, colD_Qty));
                         gvDetail.SetRowCellValue(i, colD_Amount, dQty * deSalePrice);
