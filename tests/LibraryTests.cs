@@ -139,6 +139,20 @@ public class LibraryTests
     }
 
     [Fact]
+    public void SupplierSearchOpensTheDialogForACustomerId()
+    {
+        TestEnv.Login();
+        string customer = FrameworkMasterDataTests.AddCustomer();
+        DataDictCache.Cache = null;
+        bool shown = false;
+        DataRow picked = null;
+        TestEnv.WhenShown<frmSearchTrader>(d => { shown = true; TestEnv.Find<SimpleButton>(d, "btnCancel").PerformClick(); },
+            () => frmSearchTrader.Execute(customer, "", "SPL", row => picked = row));
+        Assert.True(shown);
+        Assert.Null(picked);
+    }
+
+    [Fact]
     public void GoodsAddedFromTheSearchKeepTheGoodsAttribute()
     {
         TestEnv.Login();

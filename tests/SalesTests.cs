@@ -118,6 +118,29 @@ public class SalesTests
     }
 
     [Fact]
+    public void DeliveryTotalSpreadMakesTheLineAmountsAddUpToTheNewTotal()
+    {
+        frmBusinessDO form = Open<frmBusinessDO>("menuItemStockOut");
+        try
+        {
+            form.DoAdd(null);
+            form.SearchTraderCallBack(Trader(NewCustomer()));
+            Type(form, "gcDetail", 0, "GoodsID", NewGoods(0m));
+            Type(form, "gcDetail", 0, "Qty", 2m);
+            Type(form, "gcDetail", 1, "GoodsID", NewGoods(0m));
+            Type(form, "gcDetail", 1, "Qty", 0m);
+            Type(form, "gcDetail", 2, "GoodsID", NewGoods(0m));
+            Type(form, "gcDetail", 2, "Qty", 3m);
+            Assert.Equal(50m, ConvertEx.ToDecimal(Find<DevExpress.XtraEditors.TextEdit>(form, "txtAmount").EditValue));
+            form.MoLingCallBack(45m);
+            GridView detail = (GridView)Find<GridControl>(form, "gcDetail").MainView;
+            Assert.Equal(45m, Enumerable.Range(0, detail.RowCount).Sum(i => ConvertEx.ToDecimal(detail.GetRowCellValue(i, "Amount"))));
+            Assert.Equal(45m, ConvertEx.ToDecimal(Find<DevExpress.XtraEditors.TextEdit>(form, "txtAmount").EditValue));
+        }
+        finally { form.Close(); }
+    }
+
+    [Fact]
     public void ApprovedDeliveryRefusesEdits()
     {
         frmBusinessDO form = Deliver(NewCustomer(), NewGoods(5m), NewGoods(5m));
