@@ -595,11 +595,11 @@ namespace DataDictionary
                 // The data source is detached first so the tree rebuilds from the new view rather
                 // than reusing the old binding.
                 this.tlHistory.DataSource = null;
-                DataView dvNoEntertainment = new DataView(_ReportDataTable);
+                DataView dvHistory = new DataView(_ReportDataTable);
                 // Rows are shown in HappenDay order, which is why every history column has sorting
                 // turned off.
-                dvNoEntertainment.Sort = "HappenDay";
-                this.tlHistory.DataSource = dvNoEntertainment;
+                dvHistory.Sort = "HappenDay";
+                this.tlHistory.DataSource = dvHistory;
                 this.tlHistory.ExpandAll();
 
                // This text becomes the print title and the stem of the export file name. It is set
