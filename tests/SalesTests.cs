@@ -362,6 +362,35 @@ public class SalesTests
     }
 
     [Fact]
+    public void PosSaleTakesTheQuantitiesOfTheLinkedSalesOrder()
+    {
+        frmBusinessSO order = Open<frmBusinessSO>("menuSalesOrder");
+        order.DoAdd(null);
+        order.SearchTraderCallBack(Trader(NewCustomer()));
+        Type(order, "gcDetail", 0, "GoodsID", NewGoods(10m));
+        Type(order, "gcDetail", 0, "_Qty", 3m);
+        order.DoSave(null);
+        string orderID = Saved(order)[tb_Business.OrderID].ToString();
+        order.Close();
+        frmBusinessPOS form = Open<frmBusinessPOS>("menuItemStockOut");
+        try
+        {
+            form.DoAdd(null);
+            Find<DevExpress.XtraTab.XtraTabControl>(form, "xtraTabControl2").SelectedTabPage = Find<DevExpress.XtraTab.XtraTabPage>(form, "TabPageServices");
+            WhenShown<frmSelectBusinessDetail>(d =>
+            {
+                GridView orders = (GridView)Find<GridControl>(d, "gcSummary").MainView;
+                orders.FocusedRowHandle = Enumerable.Range(0, orders.RowCount).First(i => orders.GetRowCellValue(i, "OrderID").ToString() == orderID);
+                Find<DevExpress.XtraEditors.SimpleButton>(d, "btnOk").PerformClick();
+            }, () => PressEditorButton(Find<DevExpress.XtraEditors.ButtonEdit>(form, "txtConnectedID")));
+            GridView detail = (GridView)Find<GridControl>(form, "gcDetail").MainView;
+            Assert.Equal(1, detail.RowCount);
+            Assert.Equal(3m, ConvertEx.ToDecimal(detail.GetRowCellValue(0, "Qty")));
+        }
+        finally { form.Close(); }
+    }
+
+    [Fact]
     public void SalesAndOrdersReportsListTheSavedLines()
     {
         string goods = NewGoods(10m);
