@@ -92,26 +92,6 @@ public class InventoryTests
         return form;
     }
 
-    /// <summary>The receipt (unapproved AI) of the transfer's lines into w2, stored through the business layer as the screen cannot start one.</summary>
-    private static string Receipt(string transferID, string w1, string w2)
-    {
-        bllBusiness bll = new bllBusiness("frmBusinessAI", 0);
-        DataSet receipt = bll.GetBusinessByKey(transferID, false);
-        bll.GetBusinessByKey("-", true);
-        bll.NewBusiness();
-        bll.DataBindRow[tb_Business.ConnectedID] = transferID;
-        bll.DataBindRow[tb_Business.TraderID] = w1;
-        bll.DataBindRow[tb_Business.WarehouseID] = w2;
-        bll.DataBindRow[tb_Business.PersonID] = "admin";
-        foreach (DataRow line in receipt.Tables[tb_BusinessDetail.__TableName].Rows)
-        {
-            DataRow copy = bll.BusinessTables[tb_BusinessDetail.__TableName].Rows.Add();
-            foreach (string field in new[] { tb_BusinessDetail.Queue, tb_BusinessDetail.GoodsID, tb_BusinessDetail.BatchNo, tb_BusinessDetail.Qty })
-                copy[field] = line[field];
-        }
-        return bll.Update(bll.CreateSaveData(bll.CurrentBusiness, UpdateType.Add), false).KeyValue;
-    }
-
     /// <summary>Lets the form paint; a form still painting after 10 s is closed, so the test fails instead of hanging.</summary>
     private static void Paint(Form form)
     {
@@ -181,7 +161,21 @@ public class InventoryTests
         frmBusinessAO transfer = Transfer(w1, w2, g1, g2);
         string transferID = Saved(transfer)[tb_Business.OrderID].ToString();
         transfer.Close();
-        string receiptID = Receipt(transferID, w1, w2);
+        bllBusiness bll = new bllBusiness("frmBusinessAI", 0);
+        DataSet receipt = bll.GetBusinessByKey(transferID, false);
+        bll.GetBusinessByKey("-", true);
+        bll.NewBusiness();
+        bll.DataBindRow[tb_Business.ConnectedID] = transferID;
+        bll.DataBindRow[tb_Business.TraderID] = w1;
+        bll.DataBindRow[tb_Business.WarehouseID] = w2;
+        bll.DataBindRow[tb_Business.PersonID] = "admin";
+        foreach (DataRow line in receipt.Tables[tb_BusinessDetail.__TableName].Rows)
+        {
+            DataRow copy = bll.BusinessTables[tb_BusinessDetail.__TableName].Rows.Add();
+            foreach (string field in new[] { tb_BusinessDetail.Queue, tb_BusinessDetail.GoodsID, tb_BusinessDetail.BatchNo, tb_BusinessDetail.Qty })
+                copy[field] = line[field];
+        }
+        string receiptID = bll.Update(bll.CreateSaveData(bll.CurrentBusiness, UpdateType.Add), false).KeyValue;
 
         frmBusinessAI form = Open<frmBusinessAI>("menuItemAdjustIn");
         try
@@ -189,38 +183,18 @@ public class InventoryTests
             Find<ComboBoxEdit>(form, "txt_DocNo").Text = receiptID;
             Find<SimpleButton>(form, "btnQuery").PerformClick();
             form.DoEdit(null);
+            // Picking the linked transfer again replaces the stored lines, also in the database.
+            WhenShown<frmSelectBusinessDetail>(d => Find<SimpleButton>(d, "btnOk").PerformClick(),
+                () => typeof(frmBusinessAI).GetMethod("txtConnectedID_ButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(form, new object[] { Find<ButtonEdit>(form, "txtConnectedID"), null }));
             Find<MemoEdit>(form, "txtRemark").EditValue = "收货";
             form.DoSave(null);
+            DataTable lines = new bllBusiness("frmBusinessAI", 0).GetBusinessByKey(receiptID, false).Tables[tb_BusinessDetail.__TableName];
+            Assert.Equal(new[] { 3m, 4m }, lines.Rows.Cast<DataRow>().Select(r => ConvertEx.ToDecimal(r[tb_BusinessDetail.Qty])).OrderBy(q => q));
             DataRow order = Saved(form, "txtDONO");
             Assert.Equal(new object[] { receiptID, transferID, "收货", "Y" }, new[] { order[tb_Business.OrderID], order[tb_Business.ConnectedID], order[tb_Business.Remark], order[tb_Business.AppFlag] });
             Assert.Equal(7m, ConvertEx.ToDecimal(order[tb_Business.Qty]));
             Assert.Equal(3m, Stock(g1, w2));
-        }
-        finally { form.Close(); }
-    }
-
-    /// <summary>Picking the linked transfer again on a stored receipt replaces its lines, also in the database.</summary>
-    [Fact]
-    public void TransferInPickedAgainWhenEditedKeepsOnlyThePickedLines()
-    {
-        string w1 = NewWarehouse(), w2 = NewWarehouse(), g1 = NewGoods(10m, w1), g2 = NewGoods(10m, w1);
-        frmBusinessAO transfer = Transfer(w1, w2, g1, g2);
-        string transferID = Saved(transfer)[tb_Business.OrderID].ToString();
-        transfer.Close();
-        string receiptID = Receipt(transferID, w1, w2);
-
-        frmBusinessAI form = Open<frmBusinessAI>("menuItemAdjustIn");
-        try
-        {
-            Find<ComboBoxEdit>(form, "txt_DocNo").Text = receiptID;
-            Find<SimpleButton>(form, "btnQuery").PerformClick();
-            form.DoEdit(null);
-            WhenShown<frmSelectBusinessDetail>(d => Find<SimpleButton>(d, "btnOk").PerformClick(),
-                () => typeof(frmBusinessAI).GetMethod("txtConnectedID_ButtonClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(form, new object[] { Find<ButtonEdit>(form, "txtConnectedID"), null }));
-            form.DoSave(null);
-            DataTable lines = new bllBusiness("frmBusinessAI", 0).GetBusinessByKey(receiptID, false).Tables[tb_BusinessDetail.__TableName];
-            Assert.Equal(new[] { 3m, 4m }, lines.Rows.Cast<DataRow>().Select(r => ConvertEx.ToDecimal(r[tb_BusinessDetail.Qty])).OrderBy(q => q));
         }
         finally { form.Close(); }
     }

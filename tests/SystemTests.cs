@@ -101,7 +101,20 @@ public class SystemTests
                 CheckAll(system);
                 system.Nodes["menuLog"].Checked = false;
                 form.DoSave(null);
+                form.DoEdit(null);
+                form.DoSave(null);
                 Assert.Equal(UpdateType.None, form.UpdateType);
+                form.Close();
+
+                // menuOnlineUsers has no MenuItemTag, so AddAuthority stores it with module 0.
+                DataRow right = new bllUser().GetUserAuthorityByKey(userID).Tables[tb_MyUserRole.__TableName]
+                    .Select("AuthorityID='menuOnlineUsers'").Single();
+                Assert.Equal(0, ConvertEx.ToInt(right[tb_MyUserRole.ModuleID]));
+                MenuItem(main.MainMenu.Items, "menuItemUserAuth").PerformClick();
+                form = main.MdiChildren.OfType<frmUser>().Single();
+                GridView users = (GridView)Find<GridControl>(form, "gcSummary").MainView;
+                users.FocusedRowHandle = users.LocateByValue(0, users.Columns[tb_MyUser.UserID], userID);
+                Assert.True(Find<TreeView>(form, "tvAuthority").Nodes["SystemManage"].Nodes["menuOnlineUsers"].Checked);
             }
 
             Assert.True(new bllUserLoginSystemAuth().Login(TestEnv.SysDB, userID, "pw"));
@@ -114,46 +127,6 @@ public class SystemTests
         finally
         {
             TestEnv.Login();
-            new bllUser().DeleteUserByKey(userID);
-        }
-    }
-
-    [Fact]
-    public void UntaggedRightIsStoredOnceWhenSavedAgainAndShownAfterReload()
-    {
-        // menuOnlineUsers has no MenuItemTag, so AddAuthority stores it with module 0.
-        string userID = TestEnv.UniqueId("U");
-        try
-        {
-            using (frmMain main = new frmMain())
-            {
-                main.Show();
-                MenuItem(main.MainMenu.Items, "menuItemUserAuth").PerformClick();
-                frmUser form = main.MdiChildren.OfType<frmUser>().Single();
-                form.DoAdd(null);
-                Find<TextEdit>(form, "txtUserID").EditValue = userID;
-                Find<TextEdit>(form, "txtUserName").EditValue = "测试用户";
-                TreeNode system = Find<TreeView>(form, "tvAuthority").Nodes.Find("SystemManage", false)[0];
-                system.Checked = system.Nodes["menuOnlineUsers"].Checked = true;
-                form.DoSave(null);
-                form.DoEdit(null);
-                form.DoSave(null);
-                Assert.Equal(UpdateType.None, form.UpdateType);
-                form.Close();
-
-                DataRow right = new bllUser().GetUserAuthorityByKey(userID).Tables[tb_MyUserRole.__TableName]
-                    .Select("AuthorityID='menuOnlineUsers'").Single();
-                Assert.Equal(0, ConvertEx.ToInt(right[tb_MyUserRole.ModuleID]));
-
-                MenuItem(main.MainMenu.Items, "menuItemUserAuth").PerformClick();
-                form = main.MdiChildren.OfType<frmUser>().Single();
-                GridView users = (GridView)Find<GridControl>(form, "gcSummary").MainView;
-                users.FocusedRowHandle = users.LocateByValue(0, users.Columns[tb_MyUser.UserID], userID);
-                Assert.True(Find<TreeView>(form, "tvAuthority").Nodes["SystemManage"].Nodes["menuOnlineUsers"].Checked);
-            }
-        }
-        finally
-        {
             new bllUser().DeleteUserByKey(userID);
         }
     }
