@@ -153,16 +153,81 @@ public class LibraryTests
     }
 
     [Fact]
+    public void MemberAddedFromTheCustomerSearchIsAVipAfterAFailedSaveKeptTheDialogOpen()
+    {
+        TestEnv.Login();
+        string name = TestEnv.UniqueId("会员");
+        bool keptOpen = false;
+        DataRow picked = null;
+        TestEnv.WhenShown<frmSearchTrader>(search =>
+        {
+            TestEnv.WhenShown<frmAddNewCustomer>(d =>
+            {
+                TestEnv.Find<TextEdit>(d, "txtTraderName").EditValue = name;
+                TestEnv.Find<TextEdit>(d, "txtMobile").EditValue = name;
+                TestEnv.Find<TextEdit>(d, "txtTraderID").EditValue = "M" + name + "0123456789";
+                TestEnv.Find<SimpleButton>(d, "btnOk").PerformClick();
+                keptOpen = d.Visible;
+                TestEnv.Find<TextEdit>(d, "txtTraderID").EditValue = name;
+                TestEnv.Find<SimpleButton>(d, "btnOk").PerformClick();
+            }, () => TestEnv.Find<SimpleButton>(search, "btnAddMember").PerformClick());
+            TestEnv.ClickOk(search);
+        }, () => frmSearchTrader.Execute("", "", "CUS", row => picked = row));
+        Assert.True(keptOpen);
+        Assert.Equal(name, picked[tb_Trader.TraderID]);
+        Assert.Equal("VIP", new bllBusiness("", 0).QueryBySql("select TraderType from tb_Trader where TraderID='" + name + "'").Rows[0][0]);
+    }
+
+    [Fact]
+    public void SupplierDialogOffersSupplierCategoriesAndKeepsAFailedSaveOpen()
+    {
+        TestEnv.Login();
+        foreach (TraderType type in new[] { TraderType.Supplier, TraderType.Customer })
+        {
+            bllTrader bll = new bllTrader(type);
+            bll.GetSummaryDataByAttributeCodes("-", 0, null, DateTime.MinValue, DateTime.MaxValue, true);
+            bll.CreateDataBinder(null);
+            bll.DataBinder.Rows[0][tb_Trader.TraderName] = TestEnv.UniqueId("类别");
+            bll.DataBinder.Rows[0][tb_Trader.TraderCategory] = type + "类别";
+            Assert.True(bll.Update(UpdateType.Add, false).Success);
+        }
+        DataDictCache.Cache = null;
+        object[] categories = null;
+        bool keptOpen = false;
+        TestEnv.WhenShown<frmAddNewSupplier>(d =>
+        {
+            categories = TestEnv.Find<ComboBoxEdit>(d, "cmbTraderCategory").Properties.Items.Cast<object>().ToArray();
+            TestEnv.Find<TextEdit>(d, "txtTraderName").EditValue = "供应商";
+            TestEnv.Find<TextEdit>(d, "txtTraderID").EditValue = TestEnv.UniqueId("S") + "0123456789";
+            TestEnv.Find<SimpleButton>(d, "btnOk").PerformClick();
+            keptOpen = d.Visible;
+            d.Close();
+        }, () => frmAddNewSupplier.Execute(null, ""));
+        Assert.Contains("SPL类别", categories);
+        Assert.DoesNotContain("CUS类别", categories);
+        Assert.True(keptOpen);
+    }
+
+    [Fact]
     public void GoodsAddedFromTheSearchKeepTheGoodsAttribute()
     {
         TestEnv.Login();
         string name = "库新增" + TestEnv.UniqueId("G");
+        bool keptOpen = false;
         TestEnv.WhenShown<frmSearchGoods>(search =>
         {
-            TestEnv.WhenShown<frmAddNewGoods>(d => { TestEnv.Find<TextEdit>(d, "txtGoodsName").EditValue = name; TestEnv.Find<SimpleButton>(d, "btnOk").PerformClick(); },
-                () => TestEnv.Find<SimpleButton>(search, "btnAddGoods").PerformClick());
+            TestEnv.WhenShown<frmAddNewGoods>(d =>
+            {
+                TestEnv.Find<TextEdit>(d, "txtGoodsName").EditValue = name;
+                TestEnv.Find<TextEdit>(d, "txtGoodsID").EditValue = name + "0123456789012345";
+                TestEnv.Find<SimpleButton>(d, "btnOk").PerformClick();
+                keptOpen = d.Visible;
+                TestEnv.Find<TextEdit>(d, "txtGoodsID").EditValue = TestEnv.UniqueId("G");
+                TestEnv.Find<SimpleButton>(d, "btnOk").PerformClick();
+            }, () => TestEnv.Find<SimpleButton>(search, "btnAddGoods").PerformClick());
             search.Close();
         }, () => frmSearchGoods.Execute(name, "", -1, DateTime.Today, "", "CUS", null, null, "frmBusinessDO", false));
+        Assert.True(keptOpen);
         Assert.Equal("Goods", new bllBusiness("", 0).QueryBySql("select AttributeCodes from tb_Goods where GoodsName='" + name + "'").Rows[0][0]);
     }
 

@@ -111,7 +111,7 @@ namespace Library
             // This must be set before ShowDialog, because the Load handler reads it to build the
             // business object and filter the lookup lists.
             _frmAddNewCustomer._TraderType = _TraderType;
-            _frmAddNewCustomer.Text = (_TraderType == TraderType.Client) ? "新增客户" : "新增供应商";
+            _frmAddNewCustomer.Text = (_TraderType == TraderType.Supplier) ? "新增供应商" : "新增客户";
 
             // In supplier mode the credit limit and the level editor are disabled, and the
             // captions and balance hint are switched to supplier wording.
@@ -128,7 +128,7 @@ namespace Library
             #endregion
 
             // ShowDialog blocks until the form closes. The callback then always runs, with null
-            // after cancel or a failed save.
+            // after cancel.
             _frmAddNewCustomer.ShowDialog();
             if (callBack != null)
                 callBack(_frmAddNewCustomer._ReturnRow);
@@ -289,8 +289,8 @@ namespace Library
                     this._ReturnRow = this._BLLTrader.DataBinder.Rows[0];
                 }
 
-                // The dialog closes even when the save fails. In that case the callback receives
-                // null.
+                // A failed save has shown its error; the dialog stays open with the entry.
+                if (!result.Success) return;
                 this.Close();
             }
             catch (Exception ex)

@@ -88,7 +88,7 @@ namespace Library
 
         /// <summary>
         /// The callback always runs once the dialog closes. It gets the saved row, or null after
-        /// cancel or a failed save.
+        /// cancel.
         /// </summary>
         public static void Execute(GoodsAddNewCallBack callBack, string CurrentBusinessFormName)
         {
@@ -235,7 +235,8 @@ namespace Library
                     // DataBinder holds the single new record in row 0.
                     _ReturnRow = _BLLGoods.DataBinder.Rows[0];
                 }
-                // The dialog closes even when the save fails. _ReturnRow is then still null.
+                // A failed save has shown its error; the dialog stays open with the entry.
+                if (!mResult.Success) return;
                 this.Close();
             }
             catch (Exception ex) { Msg.ShowException(ex); }

@@ -29,8 +29,7 @@ namespace Library
             f.ShowDialog();
             if (callBack != null)
             {
-                // The callback always runs once the dialog closes, and gets null after Cancel, a
-                // failed save or an exception in the OK handler.
+                // The callback always runs once the dialog closes, and gets null after Cancel.
                 callBack(f._ReturnRow);
             }
         }
@@ -51,7 +50,7 @@ namespace Library
             this.txtSex.Properties.Items.Add("男");
             this.txtSex.Properties.Items.Add("女");
          
-            DataBinder.LoadComboEditItem(cmbTraderCategory, DataDictCache.Cache.Trader, tb_Trader.TraderCategory, false, "CUS");
+            DataBinder.LoadComboEditItem(cmbTraderCategory, DataDictCache.Cache.Trader, tb_Trader.TraderCategory, false, "SPL");
 
             // This must run after DoBindingSummaryEditor, because the value reaches the data row
             // only through an existing binding.
@@ -143,8 +142,8 @@ namespace Library
                     _ReturnRow = _BLLTrader.DataBinder.Rows[0];
                 }
 
-                // The dialog closes even when the save reports failure; _ReturnRow then stays
-                // null, so the caller cannot tell failure from Cancel.
+                // A failed save has shown its error; the dialog stays open with the entry.
+                if (!rs.Success) return;
                 this.Close();
             }
             catch (System.Exception ex)

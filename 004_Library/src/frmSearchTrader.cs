@@ -364,8 +364,8 @@ namespace Library
         {
             if (_TraderType == "SPL")
                 frmAddNewCustomer.Execute(new SearchTraderCallBack(AddNewTraderCallBack), Common.TraderType.SPL);
-            else if (_TraderType == "CUS")
-                frmAddNewCustomer.Execute(new SearchTraderCallBack(AddNewTraderCallBack), Common.TraderType.CUS);
+            else if (_TraderType == "CUS" || _TraderType == "VIP")
+                frmAddNewCustomer.Execute(new SearchTraderCallBack(AddNewTraderCallBack), Common.TraderType.VIP);
             this.txtKey.Focus();
         }
 
